@@ -1,0 +1,79 @@
+using System;
+using System.Data.OleDb;
+using System.Data;
+using BeldeRio.XML;
+
+namespace BeldeRio.DBF
+{
+    public class ClassOpenDBF
+    {
+        static OleDbDataAdapter dest;
+        static string sDataBase = "";
+        public ClassOpenDBF()
+        {
+        }
+
+        public static void SaveDataset(DataSet ds)
+        {
+            try
+            {
+                dest.Update(ds, ds.Tables[0].TableName.ToString());
+                ds.AcceptChanges();
+                ds = new DataSet();
+                dest.Fill(ds, sDataBase);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        private static string getunpass()
+        {
+            string tmp = "";
+            tmp = tmp + "DATABASE_PASSWORD_PLACEHOLDER";
+            return (tmp);
+        }
+
+        public static DataSet GetDataSetFromMDB(string query)
+        {
+            try
+            {
+                string pass = getunpass();
+                string sFile = Contants.APP_FILE_DBF;
+                sDataBase = " Data Source = " + sFile + "; Provider = Microsoft.Jet.OLEDB.4.0;Jet OLEDB:Database Password=" + pass;
+                dest = new OleDbDataAdapter(query, sDataBase);
+                OleDbCommandBuilder builder = new OleDbCommandBuilder(dest);
+                DataSet ds = new DataSet();
+
+                //Llenando el DataSet
+                dest.Fill(ds, sDataBase);
+                return (ds);
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+
+        public static void USER_RunDirectQuery(string sql)
+        {
+            try
+            {
+                string pass = getunpass();
+                string sFile = Contants.APP_FILE_DBF;
+                sDataBase = " Data Source = " + sFile + "; Provider = Microsoft.Jet.OLEDB.4.0;Jet OLEDB:Database Password=" + pass;
+                OleDbConnection conn = new OleDbConnection(sDataBase);
+                conn.Open();
+
+                OleDbCommand dest = new OleDbCommand(sql, conn);
+                dest.ExecuteNonQuery();
+                conn.Close();
+            }
+            catch (Exception err)
+            {
+                throw err;
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace BeldeRio.LocalMedia
+{
+    /// <summary>
+    /// Enum tableFilesList
+    /// </summary>
+    public enum tableFilesList
+    {
+        FILESLIST,
+        fullPath,
+        name,         
+        FileLenght,
+        Modified,
+        Extension
+    }
+}
