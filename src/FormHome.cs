@@ -25,7 +25,6 @@ namespace BeldeRio
 	using BeldeRio.DBF;
 	using BeldeRio.Objects;
 	using BeldeRio.forms;
-	using OLLuserControl;
 
 	public class FormHome : System.Windows.Forms.Form
 	{
@@ -415,11 +414,13 @@ namespace BeldeRio
 			// 
 			this.menuItemOptions.Index = 1;
 			this.menuItemOptions.Text = "Options";
+			this.menuItemOptions.Click += new System.EventHandler(this.menuItemOptions_Click);
 			// 
 			// menuItemAbout
 			// 
 			this.menuItemAbout.Index = 2;
 			this.menuItemAbout.Text = "About";
+			this.menuItemAbout.Click += new System.EventHandler(this.menuItemAbout_Click);
 			// 
 			// menuItem8
 			// 
@@ -430,6 +431,7 @@ namespace BeldeRio
 			// 
 			this.menuItemExit.Index = 4;
 			this.menuItemExit.Text = "Exit";
+			this.menuItemExit.Click += new System.EventHandler(this.menuItemExit_Click);
 			// 
 			// panel2
 			// 
@@ -1053,6 +1055,29 @@ namespace BeldeRio
 			{
 				catchError(ex);
 			}
+		}
+
+		private void menuItemOptions_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				FormOptions f = new FormOptions();
+				f.ShowDialog(this);
+			}
+			catch(Exception ex)
+			{
+				catchError(ex);
+			}
+		}
+
+		private void menuItemAbout_Click(object sender, EventArgs e)
+		{
+			labelTitleMenu_About_Click(null, null);
+		}
+
+		private void menuItemExit_Click(object sender, EventArgs e)
+		{
+			labelExit_Click(null, null);
 		}
 
 		private void labelTitleMenu_Close_Click(object sender, EventArgs e)

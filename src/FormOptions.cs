@@ -287,16 +287,16 @@ namespace BeldeRio
 		/// </summary>
 		private void FormItem_Load(object sender, System.EventArgs e)
 		{
-			if(XML.Contants.APP_IDIOMA==(int)ClassMain.idioma.Spanish)
+			if(XML.Contants.APP_IDIOMA==(int)DBF_Idioma.Spanish)
 			{
 				comboBoxIdioma.SelectedIndex=1;
 			}
 			
-			if(XML.Contants.APP_IDIOMA==(int)ClassMain.idioma.English)
+			if(XML.Contants.APP_IDIOMA==(int)DBF_Idioma.English)
 			{
 				comboBoxIdioma.SelectedIndex=0;
 			}
-			if(XML.Contants.APP_IDIOMA==(int)ClassMain.idioma.Romana)
+			if(XML.Contants.APP_IDIOMA==(int)DBF_Idioma.Rumania)
 			{
 				comboBoxIdioma.SelectedIndex=2;
 			}
@@ -336,15 +336,15 @@ namespace BeldeRio
         {
             if (comboBoxIdioma.SelectedIndex == 1)
             {
-                XML.Contants.APP_IDIOMA = (int)ClassMain.idioma.Spanish;
+                XML.Contants.APP_IDIOMA = (int)DBF_Idioma.Spanish;
             }
             if (comboBoxIdioma.SelectedIndex == 0)
             {
-                XML.Contants.APP_IDIOMA = (int)ClassMain.idioma.English;
+                XML.Contants.APP_IDIOMA = (int)DBF_Idioma.English;
             }
             if (comboBoxIdioma.SelectedIndex == 2)
             {
-                XML.Contants.APP_IDIOMA = (int)ClassMain.idioma.Romana;
+                XML.Contants.APP_IDIOMA = (int)DBF_Idioma.Rumania;
             }
             DBF.ClassWORKSetting.saveSetting(DBF.setting_keys.Idioma.ToString(), XML.Contants.APP_IDIOMA.ToString());
 

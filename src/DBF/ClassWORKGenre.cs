@@ -28,6 +28,23 @@ namespace BeldeRio.DBF
             return dsCateg.Tables[0];
         }
 
+        /// <summary>
+        /// The id of the first genre of that type whose name appears in the text, ignoring case;
+        /// 0 when none does.
+        /// </summary>
+        public static int CalculateGenreByTypeAndDes(string text, int type)
+        {
+            string lowerText = text.ToLower();
+            foreach (DataRow dr in getGenreByType(type).Rows)
+            {
+                if (lowerText.IndexOf(dr[DBF_Genre.Name.ToString()].ToString().ToLower()) > -1)
+                {
+                    return int.Parse(dr[DBF_Genre.ID.ToString()].ToString());
+                }
+            }
+            return 0;
+        }
+
         public static bool ChangePather(string id, string newPather)
         {
             try
@@ -229,11 +246,11 @@ namespace BeldeRio.DBF
         private static void _CheckFileExists(String query)
         {
 
-            if (Contants.APP_IDIOMA == (int)Contants.belderioIDIOMA.ESPANYOL)
+            if (Contants.APP_IDIOMA == (int)DBF_Idioma.Spanish)
             {
                 query=query.Replace(DBF_Genre.F_Genre.ToString(), DBF_Genre.F_Genre_Spanish.ToString());
             }
-            if (Contants.APP_IDIOMA == (int)Contants.belderioIDIOMA.RUMANIA)
+            if (Contants.APP_IDIOMA == (int)DBF_Idioma.Rumania)
             {
                 query=query.Replace(DBF_Genre.F_Genre.ToString(), DBF_Genre.F_Genre_Rumania.ToString());
             }

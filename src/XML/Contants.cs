@@ -19,6 +19,8 @@ namespace BeldeRio.XML
 		/// </summary>
 		public static string APP_FILE_DBF = Application.StartupPath + @"\System.devp.oll.dllsys";
 		public static string APP_FILE_ASX = Application.StartupPath + @"\play.asx";
+		public static string APP_FILE_NAME_CATALOGLIST = Application.StartupPath + @"\CatalogList.xml";
+		public static string APP_FILE_SAVE_PLAYLIST = Application.StartupPath + @"\PlayLists.xml";
 		/// <summary>
 		/// Set from the parsed Idioma setting in loadAllSetting.
 		/// </summary>
@@ -69,6 +71,19 @@ namespace BeldeRio.XML
 
 		public Contants()
 		{
+		}
+
+		/// <summary>
+		/// The condition appended to channel queries: outside master mode only channels in the ok
+		/// state are listed.
+		/// </summary>
+		public static string setMasterQuery()
+		{
+			if (APP_APP_MASTER)
+			{
+				return "";
+			}
+			return " AND " + DBF_Channel.FK_State.ToString() + "=" + (int)ChannelState.ok;
 		}
 	}
 

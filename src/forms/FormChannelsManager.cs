@@ -524,10 +524,10 @@ namespace BeldeRio.forms
 				return;
 			}
 			string query = "DELETE FROM " +
-				            DBF.DBF_Channel.G_CHANNEL.ToString() + " WHERE " +
-				            DBF.DBF_Channel.FK_Country.ToString() + " = " +
+				            DBF_Channel.G_CHANNEL.ToString() + " WHERE " +
+				            DBF_Channel.FK_Country.ToString() + " = " +
 							countryId + " AND " +
-							DBF.DBF_Channel.FK_Type.ToString() + "= " + tipe;
+							DBF_Channel.FK_Type.ToString() + "= " + tipe;
 
 			DBF.ClassOpenDBF.USER_RunDirectQuery(query);
 
