@@ -974,7 +974,7 @@ namespace BeldeRio
 							// the tree.
 							ClassWORKGenre.deleteDBF(id);
 							//removing from Tree
-							treeViewExplorer.Nodes.Remove(treeViewExplorer.SelectedNode);
+							treeViewExplorer.SelectedNode.Remove();
 						}
 					}
 			}
