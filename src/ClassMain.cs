@@ -150,6 +150,25 @@ namespace BeldeRio
 			{
 				XML.Contants.APP_CONFY_MUTE = false;
 			}
+			int sStartGoMedia = int.Parse(ClassWORKSetting.getSetting(setting_keys.OnStartGoMedia.ToString(), "0"));
+			if (sStartGoMedia == 1)
+			{
+				XML.Contants.APP_SETTING_ONSTARTGOMEDIA = true;
+			}
+			else if (sStartGoMedia == 0)
+			{
+				XML.Contants.APP_SETTING_ONSTARTGOMEDIA = false;
+			}
+
+			int sWebNewWindows = int.Parse(ClassWORKSetting.getSetting(setting_keys.OpenWebInNewWindows.ToString(), "0"));
+			if (sWebNewWindows == 1)
+			{
+				XML.Contants.APP_SETTING_ONCLICKINWEBNEWWINDOWS = true;
+			}
+			else if (sWebNewWindows == 0)
+			{
+				XML.Contants.APP_SETTING_ONCLICKINWEBNEWWINDOWS = false;
+			}
 			int sBlack = int.Parse(ClassWORKSetting.getSetting(setting_keys.BlackList.ToString(), "0"));
 			if (sBlack == 1)
 			{

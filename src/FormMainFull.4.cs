@@ -14,6 +14,7 @@ using BeldeRio.DBF;
 using BeldeRio.XML;
 using BeldeRio.Forms;
 using BeldeRio.forms;
+using ClassLoadTreeView = BeldeRio.LocalMedia.ClassLoadTreeView;
 
 using AxWMPLib;
 using WMPLib;

@@ -62,6 +62,19 @@ namespace BeldeRio.XML
 
 		public static string APP_ONLINE_MEDIAGUIDE = "";
 		public static string APP_ONLINE_MEDIAPUBLICIDAD = "";
+		public static string APP_ONLINE_MEDIAGUIDE_ADULTFULL = "http://www.rendadex.com/adultfull9.aspx";
+
+		/// <summary>
+		/// Read in loadAllSetting from OnStartGoMedia and OpenWebInNewWindows.
+		/// </summary>
+		public static bool APP_SETTING_ONSTARTGOMEDIA = false;
+		public static bool APP_SETTING_ONCLICKINWEBNEWWINDOWS = false;
+
+		/// <summary>
+		/// The channel tables whose names tag the player's TV and on-demand tree nodes.
+		/// </summary>
+		public static string TABLE_TV_NAME = "TV";
+		public static string TABLE_ONDEMAND_NAME = "ONDEMAND";
 
 
 		public static string APP_MESSAGE_NOTAVALIABLE = "Not Avaliable in FREE EDITION, to buy the full version: http://www.talridor.com";
