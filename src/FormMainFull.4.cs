@@ -295,7 +295,7 @@ namespace BeldeRio
                             // The node is removed from the tree whether or not either prefix
                             // matched. Only the two recognised prefixes delete anything from
                             // storage.
-                            treeViewExplorer.Nodes.Remove(treeViewExplorer.SelectedNode);
+                            treeViewExplorer.SelectedNode.Remove();
                         }
                     }
                 }

@@ -440,18 +440,16 @@ namespace BeldeRio.DBF
                 }
             }
             
-            // Both the loop test and the extra cont++ inside the loop move through the list. New
-            // rows built here are never added to the table, so SaveDataset does not write them.
-            if ( cont < myArray.Count-1)
+            // List entries beyond the existing rows become new rows, numbered on from the last id
+            // in the database.
+            if ( cont < myArray.Count)
             {
-                for(;cont<myArray.Count-1;cont++)
+                decimal nextID=getLastID();
+                for(;cont<myArray.Count;cont++)
                 {
                     chh=(Objects.ClassChannelEntity) myArray[cont];
-                    cont++;
                     DataRow rw=dsCateg.Tables[0].NewRow ();
-                    // getLastID reads the database, not dsCateg, so every unsaved row built in
-                    // this loop gets the same ID.
-                    rw[DBF_Channel.ID.ToString()]=getLastID();
+                    rw[DBF_Channel.ID.ToString()]=nextID++;
                     rw[DBF_Channel.FK_State.ToString() ]=0;
                     rw[DBF_Channel.FK_Genre.ToString()]=chh.FK_Genre ;
                     rw[DBF_Channel.FK_Country.ToString()]=country ;
@@ -461,7 +459,7 @@ namespace BeldeRio.DBF
                     rw[DBF_Channel.resume.ToString()]=chh.resume;
                     rw[DBF_Channel.urlPlay.ToString()]=Cryptography.CryptionXML.Encrypt ( chh.urlPlay );
                     rw[DBF_Channel.UrlWeb.ToString()]=chh.UrlWeb;
-
+                    dsCateg.Tables[0].Rows.Add (rw);
                 }
                     
             }

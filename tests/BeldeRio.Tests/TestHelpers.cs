@@ -15,6 +15,27 @@ namespace BeldeRio.Tests
 {
 	public static class TestData
 	{
+		/// <summary>The folder the web hosts' stand-in serves, reached through http_proxy.</summary>
+		public static readonly string WebFolder = Path.Combine(Path.GetTempPath(), "belderio-web-" + Guid.NewGuid().ToString("N"));
+
+		static TestData()
+		{
+			Directory.CreateDirectory(WebFolder);
+			System.Net.Sockets.TcpListener free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			free.Start();
+			int port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port;
+			free.Stop();
+			string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/webhost.py");
+			System.Diagnostics.Process host = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("python3", "\"" + script + "\" " + port + " \"" + WebFolder + "\"") { UseShellExecute = false });
+			AppDomain.CurrentDomain.ProcessExit += delegate { try { host.Kill(); } catch { } };
+			Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
+			for (int i = 0; i < 50; i++)
+			{
+				try { new System.Net.Sockets.TcpClient("127.0.0.1", port).Close(); break; }
+				catch { Thread.Sleep(100); }
+			}
+		}
+
 		/// <summary>Points the program's files at a new folder holding a database made from schema.sql.</summary>
 		public static string NewWorkspace()
 		{
