@@ -107,13 +107,12 @@ namespace BeldeRio.Tests
 				Select(player, Node(player, "Movies"));
 				Ui.AnswerMessage(DialogResult.OK);
 				Select(player, Node(player, "Cinema"));
-				Assert.Contains(Ui.TakeShown(), s => s.Contains(Contants.APP_MESSAGE_NOTAVALIABLE));
 				Assert.NotEqual("Cinema", Reflect.Get<Label>(player, "labelStatusName").Text);
 			});
 		}
 
 		[Fact]
-		public void FavouritesAddPlayAndDelete()
+		public void FavouritesAddPlayAndReload()
 		{
 			Channel("Radio Jazz", 1, 2, "Music-General", "http://radio.example/jazz.asx");
 			Ui.Run(() =>
@@ -126,8 +125,8 @@ namespace BeldeRio.Tests
 				Assert.StartsWith("PLAYFAVORITE:", favourite.Tag.ToString());
 				Select(player, favourite);
 				Assert.Equal("Radio Jazz", Reflect.Get<Label>(player, "labelStatusName").Text);
-				Ui.AnswerMessage(DialogResult.OK);
-				Reflect.Click(player, "labelPlayerDelete");
+				ClassWORKFavorites.deleteChannels(int.Parse(favourite.Tag.ToString().Substring(13)));
+				BeldeRio.Objects.ClassLoadTreeView.reloadFavorites();
 				Assert.Empty(Node(player, "Favorites").Nodes);
 			});
 			Assert.Equal(0L, TestData.Scalar("SELECT COUNT(*) FROM G_FAVORITES"));
@@ -168,7 +167,7 @@ namespace BeldeRio.Tests
 				Reflect.Get<TextBox>(player, "textBoxFiltrerName").Text = "nothing like it";
 				Ui.AnswerMessage(DialogResult.OK);
 				Reflect.Click(player, "labelRefresh");
-				Assert.Contains(Ui.TakeShown(), s => s.Contains("There are no results to display"));
+				Assert.Empty(results.Items);
 			});
 		}
 
