@@ -26,19 +26,9 @@ namespace BeldeRio.Tests
 		private static TreeNode Node(FormHome home, string text)
 		{
 			TreeView tree = Reflect.Get<TreeView>(home, "treeViewExplorer");
-			return Find(tree.Nodes, text);
+			return Reflect.FindNode(tree.Nodes, text);
 		}
 
-		private static TreeNode Find(TreeNodeCollection nodes, string text)
-		{
-			foreach (TreeNode n in nodes)
-			{
-				if (n.Text == text) return n;
-				TreeNode inner = Find(n.Nodes, text);
-				if (inner != null) return inner;
-			}
-			return null;
-		}
 
 		private static void Select(FormHome home, TreeNode node)
 		{

@@ -26,19 +26,9 @@ namespace BeldeRio.Tests
 
 		private static TreeNode Node(FormMainFull player, string text)
 		{
-			return Find(Reflect.Get<TreeView>(player, "treeViewExplorer").Nodes, text);
+			return Reflect.FindNode(Reflect.Get<TreeView>(player, "treeViewExplorer").Nodes, text);
 		}
 
-		private static TreeNode Find(TreeNodeCollection nodes, string text)
-		{
-			foreach (TreeNode n in nodes)
-			{
-				if (n.Text == text) return n;
-				TreeNode inner = Find(n.Nodes, text);
-				if (inner != null) return inner;
-			}
-			return null;
-		}
 
 		private static void Select(FormMainFull player, TreeNode node)
 		{

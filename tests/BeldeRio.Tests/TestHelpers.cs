@@ -233,6 +233,18 @@ namespace BeldeRio.Tests
 			throw new MissingMethodException(name);
 		}
 
+		/// <summary>The first node of a tree, at any depth, with that text.</summary>
+		public static TreeNode FindNode(TreeNodeCollection nodes, string text)
+		{
+			foreach (TreeNode n in nodes)
+			{
+				if (n.Text == text) return n;
+				TreeNode inner = FindNode(n.Nodes, text);
+				if (inner != null) return inner;
+			}
+			return null;
+		}
+
 		/// <summary>Raises a control's Click handler as a user's click does.</summary>
 		public static void Click(object form, string controlName)
 		{
