@@ -182,7 +182,7 @@ namespace BeldeRio
                 if (myChh.urlPicture.Trim() != "")
                 {
 
-                    System.IO.Stream str = new WebClient().OpenRead(myChh.urlPicture);
+                    System.IO.Stream str = new MemoryStream(new WebClient().DownloadData(myChh.urlPicture));
                     Image img = Image.FromStream(str);
                     pictureBoxFolderPicture.Image = img;
 
@@ -473,7 +473,7 @@ namespace BeldeRio
                     pictureBoxFolderPicture.Image = this.panelLocalmediaPicture.BackgroundImage;
                     // Folder.jpg is preferred over AlbumArtSmall.jpg. If neither exists, the
                     // generic local-media image set just above stays.
-                    string filepicture = getFullPath + "\\Folder.jpg";
+                    string filepicture = System.IO.Path.Combine(getFullPath, "Folder.jpg");
                     bool pictureOk = false;
                     if (ClassFilesTools.fileExists(filepicture))
                     {
@@ -481,7 +481,7 @@ namespace BeldeRio
                     }
                     else
                     {
-                        filepicture = getFullPath + "\\AlbumArtSmall.jpg";
+                        filepicture = System.IO.Path.Combine(getFullPath, "AlbumArtSmall.jpg");
                         if (ClassFilesTools.fileExists(filepicture))
                         {
                             pictureOk = true;

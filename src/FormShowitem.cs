@@ -61,10 +61,10 @@ namespace BeldeRio
 				try 
 				{
 					System.Net.WebClient wc = new System.Net.WebClient();
-					// OpenRead blocks the calling thread, normally the UI thread, until the server
-					// answers, and the empty catch below swallows bad addresses, network errors
-					// and data that is not an image.
-					System.IO.Stream s = wc.OpenRead(value);
+					// DownloadData blocks the calling thread, normally the UI thread, until the
+					// whole picture has arrived, and the empty catch below swallows bad addresses,
+					// network errors and data that is not an image.
+					System.IO.Stream s = new System.IO.MemoryStream(wc.DownloadData(value));
 					System.Drawing.Image i = System.Drawing.Image.FromStream(s);
 					this.pictureBoxFolderPicture.Image = i;
 				} 

@@ -106,7 +106,9 @@ namespace AxWMPLib
 		public IWMPMedia currentMedia { get; set; }
 		public WMPPlayState playState { get; private set; } = WMPPlayState.wmppsUndefined;
 		public string status { get; private set; } = "";
-		public string uiMode { get; set; } = "full";
+		// The form draws its own play, stop, full and volume controls, so the control's own
+		// controls are off ("none"); the designer's saved OcxState set that, and it is not held here.
+		public string uiMode { get; set; } = "none";
 		public bool fullScreen { get; set; }
 
 		public string URL

@@ -102,15 +102,23 @@ namespace BeldeRio.Tests
 		[Fact]
 		public void ShowItemShowsNameNotesAndTheDownloadedPicture()
 		{
-			using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(4, 4)) bmp.Save(Path.Combine(TestData.WebFolder, "pic.png"), System.Drawing.Imaging.ImageFormat.Png);
+			for (int i = 1; i <= 3; i++)
+			{
+				using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(i, i)) bmp.Save(Path.Combine(TestData.WebFolder, "pic" + i + ".png"), System.Drawing.Imaging.ImageFormat.Png);
+			}
 			Ui.Run(() =>
 			{
-				FormShowitem f = new FormShowitem();
-				f.user_Name = "Star";
-				f.user_Notes = "A film";
-				f.user_Picture = "http://pictures.example/pic.png";
-				f.Show();
-				Assert.Equal(4, Reflect.Get<PictureBox>(f, "pictureBoxFolderPicture").Image.Width);
+				FormShowitem f = null;
+				// three popups' pictures from one host: an open stream kept one of Mono's two connections
+				for (int i = 1; i <= 3; i++)
+				{
+					f = new FormShowitem();
+					f.user_Name = "Star";
+					f.user_Notes = "A film";
+					f.user_Picture = "http://pictures.example/pic" + i + ".png";
+					f.Show();
+					Assert.Equal(i, Reflect.Get<PictureBox>(f, "pictureBoxFolderPicture").Image.Width);
+				}
 				Assert.Equal("A film", Reflect.Get<Label>(f, "labelNotes").Text);
 				f.user_Picture = "http://pictures.example/missing.png";
 				Assert.Null(Reflect.Get<PictureBox>(f, "pictureBoxFolderPicture").Image);

@@ -66,19 +66,32 @@ namespace BeldeRio.Tests
 		[Fact]
 		public void SelectAndPlayAChannelThenStop()
 		{
-			Channel("News One", 0, 1, "News", "mms://stream.example/news");
+			// a channel's picture is named in its stream's info; each picture stream kept open
+			// held one of Mono's two connections to its host, so the third or fourth never came
+			for (int i = 1; i <= 4; i++)
+			{
+				using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(i, i)) bmp.Save(Path.Combine(TestData.WebFolder, "logo" + i + ".png"), System.Drawing.Imaging.ImageFormat.Png);
+				File.WriteAllText(Path.Combine(TestData.WebFolder, "news" + i + ".asx"), "<ASX><Entry><title>News</title><Abstract>#urlPicture#http://logos.example/logo" + i + ".png#/urlPicture#</Abstract></Entry></ASX>");
+				Channel("News " + i, 0, 1, "News", "http://www.talridor.com/news" + i + ".asx");
+			}
 			Ui.Run(() =>
 			{
 				FormMainFull player = OpenPlayer();
 				Select(player, Node(player, "ALBANIA"));
-				Select(player, Node(player, "News One"));
-				Assert.Equal("News One", Reflect.Get<Label>(player, "labelStatusName").Text);
+				for (int i = 1; i <= 4; i++)
+				{
+					Select(player, Node(player, "News " + i));
+					Assert.Equal(i, Reflect.Get<PictureBox>(player, "pictureBoxFolderPicture").Image.Width);
+				}
+				Assert.Equal("News 4", Reflect.Get<Label>(player, "labelStatusName").Text);
 				player.labelControlPlay_Click(null, null);
 				AxWindowsMediaPlayer wmp = Reflect.Get<AxWindowsMediaPlayer>(player, "axWindowsMediaPlayer1");
 				Assert.Equal(Contants.APP_FILE_ASX, wmp.URL);
-				Assert.Contains("<ref href=\"mms://stream.example/news\" />", File.ReadAllText(Contants.APP_FILE_ASX));
+				Assert.Contains("<ref href=\"http://www.talridor.com/news4.asx\" />", File.ReadAllText(Contants.APP_FILE_ASX));
 				Assert.Equal(WMPLib.WMPPlayState.wmppsPlaying, wmp.playState);
 				Assert.Equal("Playing", Reflect.Get<Label>(player, "labelStatus").Text);
+				Reflect.Click(player, "labelControlFull");
+				Assert.True(wmp.fullScreen);
 				Reflect.Click(player, "labelControlStop");
 				Assert.Equal(WMPLib.WMPPlayState.wmppsStopped, wmp.playState);
 			});
@@ -238,6 +251,17 @@ namespace BeldeRio.Tests
 			Assert.Throws<System.Exception>(() => ClassCatalogs.deleteFolderFromCatalog(parent));
 			TreeNode root = BeldeRio.LocalMedia.ClassLoadTreeView.LoadRootFolders();
 			Assert.Equal("Music", root.Nodes[0].Text);
+			using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(8, 8)) bmp.Save(Path.Combine(dir, "Folder.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
+			Ui.Run(() =>
+			{
+				FormMainFull player = OpenPlayer();
+				Reflect.Click(player, "labelTitleMenu_local");
+				TreeView tree = Reflect.Get<TreeView>(player, "treeViewLocalMedia");
+				tree.SelectedNode = Reflect.FindNode(tree.Nodes, "Music");
+				tree.SelectedNode = Reflect.FindNode(tree.Nodes, "Disk");
+				Assert.Equal(8, Reflect.Get<PictureBox>(player, "pictureBoxFolderPicture").Image.Width);
+			});
+			Assert.DoesNotContain(Ui.TakeShown(), s => s.StartsWith("FormError"));
 
 			string a = Path.Combine(dir, "a.mp3"), b = Path.Combine(dir, "b.mp3");
 			File.WriteAllText(a, "x"); File.WriteAllText(b, "y");
