@@ -8,6 +8,8 @@ namespace BeldeRio.DBF
     public class ClassOpenDBF
     {
         static OleDbDataAdapter dest;
+        // the adapter of the query that filled each DataSet, which saves it
+        static System.Runtime.CompilerServices.ConditionalWeakTable<DataSet, OleDbDataAdapter> adapters = new System.Runtime.CompilerServices.ConditionalWeakTable<DataSet, OleDbDataAdapter>();
         static string sDataBase = "";
         public ClassOpenDBF()
         {
@@ -17,10 +19,12 @@ namespace BeldeRio.DBF
         {
             try
             {
-                dest.Update(ds, ds.Tables[0].TableName.ToString());
+                OleDbDataAdapter adapter;
+                adapters.TryGetValue(ds, out adapter);
+                adapter.Update(ds, ds.Tables[0].TableName.ToString());
                 ds.AcceptChanges();
                 ds = new DataSet();
-                dest.Fill(ds, sDataBase);
+                adapter.Fill(ds, sDataBase);
             }
             catch (Exception err)
             {
@@ -48,6 +52,7 @@ namespace BeldeRio.DBF
 
                 //Llenando el DataSet
                 dest.Fill(ds, sDataBase);
+                adapters.Add(ds, dest);
                 return (ds);
             }
             catch (Exception err)
@@ -58,21 +63,28 @@ namespace BeldeRio.DBF
 
         public static void USER_RunDirectQuery(string sql)
         {
+            OleDbConnection conn = null;
             try
             {
                 string pass = getunpass();
                 string sFile = Contants.APP_FILE_DBF;
                 sDataBase = " Data Source = " + sFile + "; Provider = Microsoft.Jet.OLEDB.4.0;Jet OLEDB:Database Password=" + pass;
-                OleDbConnection conn = new OleDbConnection(sDataBase);
+                conn = new OleDbConnection(sDataBase);
                 conn.Open();
 
                 OleDbCommand dest = new OleDbCommand(sql, conn);
                 dest.ExecuteNonQuery();
-                conn.Close();
             }
             catch (Exception err)
             {
                 throw err;
+            }
+            finally
+            {
+                if (conn != null)
+                {
+                    conn.Close();
+                }
             }
         }
     }

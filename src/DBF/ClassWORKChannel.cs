@@ -48,10 +48,9 @@ namespace BeldeRio.DBF
 
                 dr["IS_REAL"]= "0";
                string dec= Cryptography.CryptionXML.Decrypt (rw[DBF_Channel.urlPlay.ToString()].ToString()) ;
-			   // A decrypted address shorter than three characters makes Substring throw, and the
-			   // catch below then drops that channel. For example, "x.rm" is flagged by its last 2
-			   // characters and "x.ram" by its last 3.
-			   if(dec.Substring (dec.Length -2 , 2) =="rm" || dec.Substring(dec.Length -3 , 3)== "ram") 
+			   // For example, "x.rm" is flagged by its last 2 characters and "x.ram" by its last 3;
+			   // a shorter or empty address is simply not flagged.
+			   if(dec.EndsWith ("rm") || dec.EndsWith ("ram")) 
                     dr["IS_REAL"]= "1"; 
 
                 dr["IS_WEB"]= "0"; 
@@ -105,9 +104,8 @@ namespace BeldeRio.DBF
                 dr["IS_REAL"]= "0";
                 string dec= Cryptography.CryptionXML.Decrypt (rw[DBF_Channel.urlPlay.ToString()].ToString()) ;
                 
-                // Same suffix test as in loadChannelsByCountry: addresses shorter than three
-                // characters throw, and the row is skipped.
-                if(dec.Substring ( dec.Length -2 , 2) =="rm" || dec.Substring(dec.Length -3 , 3)== "ram") 
+                // Same suffix test as in loadChannelsFromCountry.
+                if(dec.EndsWith ("rm") || dec.EndsWith ("ram")) 
                     dr["IS_REAL"]= "1"; 
                 dr["IS_WEB"]= "0"; 
                 if ( rw[ DBF_Channel.resume.ToString()] != System.DBNull.Value )

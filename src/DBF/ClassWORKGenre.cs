@@ -129,7 +129,10 @@ namespace BeldeRio.DBF
                     dsCateg.Tables[0].Rows.Add(row);
                 }
                 ClassOpenDBF.SaveDataset(dsCateg);
-                id = getLastID();
+                if (isNew)
+                {
+                    id = getLastID();
+                }
                 return id;
             }
             catch (Exception err)

@@ -18,10 +18,11 @@ namespace BeldeRio.Objects
 			try
 			{
 				string cr = "";
-                Stream inx = new WebClient().OpenRead(url);
-                StreamReader srx = new StreamReader(inx);
-                cr = srx.ReadToEnd();
-                srx.Close();
+                using (WebClient wc = new WebClient())
+                using (StreamReader srx = new StreamReader(wc.OpenRead(url)))
+                {
+                    cr = srx.ReadToEnd();
+                }
                 return cr;
 			}
 			catch

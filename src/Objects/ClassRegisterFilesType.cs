@@ -39,6 +39,8 @@ namespace BeldeRio.Objects
 			// class is rewritten each time a new extension is registered.
 			if ( rkType == null)
 				registreFiles(rkRoot, exten);
+			else
+				rkType.Close();
 			}
 
 		private void registreFiles(RegistryKey rkRoot, string exten)
@@ -46,6 +48,7 @@ namespace BeldeRio.Objects
 			//affect extension
 			RegistryKey rkAkl = rkRoot.CreateSubKey(exten);
 			rkAkl.SetValue("", "Belderio.Media");
+			rkAkl.Close();
 
 			//affect belderio
 			RegistryKey rkMedia = rkRoot.CreateSubKey("Belderio.Media");
@@ -58,11 +61,16 @@ namespace BeldeRio.Objects
 
 			rkAkl = rkOpen.CreateSubKey("command");
 			String  exeFile = Application.ExecutablePath;
-			// Windows replaces %1 with the opened file's path.
-			rkAkl.SetValue("", exeFile + " %1");
+			// Windows replaces %1 with the opened file's path; both are quoted, as either may hold spaces.
+			rkAkl.SetValue("", "\"" + exeFile + "\" \"%1\"");
+			rkAkl.Close();
+			rkOpen.Close();
+			rkShell.Close();
 
 			rkAkl = rkMedia.CreateSubKey("DefaultIcon");
 			rkAkl.SetValue("", exeFile + ",0");
+			rkAkl.Close();
+			rkMedia.Close();
 		}
 	}
 }

@@ -43,9 +43,12 @@ namespace BeldeRio.Objects
 			{
 				return "";
 			}
-			// When the closing tag is missing, i2 is -1 and Substring throws
-			// ArgumentOutOfRangeException; only a missing opening tag returns "".
+			// A missing closing tag, or one before the opening tag, returns "" as well.
 			int i2 = data.IndexOf(startTAG);
+			if (i2 < i1)
+			{
+				return "";
+			}
 			string txtNEW = data.Substring(i1,i2 - i1);
 			return txtNEW;
 		}
@@ -60,19 +63,18 @@ namespace BeldeRio.Objects
 			try
 			{
 				string sp = "";
-				System.Net.WebClient wc = new System.Net.WebClient();
-				System.IO.Stream stream = wc.OpenRead(url);
-				System.IO.StreamReader sr = new System.IO.StreamReader(stream);
-				sp = sr.ReadToEnd();
-				sr.Close();
+				using (System.Net.WebClient wc = new System.Net.WebClient())
+				using (System.IO.StreamReader sr = new System.IO.StreamReader(wc.OpenRead(url)))
+				{
+					sp = sr.ReadToEnd();
+				}
 				
 				return sp;
 			}
-			catch(Exception ex)
+			catch
 			{
-				// On any failure the exception's message is returned as if it were the page
-				// content.
-				return ex.Message;
+				// On any failure no page content is returned.
+				return "";
 			}
 		}
 
@@ -125,8 +127,8 @@ namespace BeldeRio.Objects
 		{
 			try
 			{
-				// s holds a double quote used to wrap attribute values, and urlBase is inserted as
-				// given, without escaping.
+				// s holds a double quote used to wrap attribute values, and urlBase is inserted
+				// with its XML special characters escaped.
 				string s = "\"";
 				string data = "";
 				data = data + "<ASX version=" + s + "3" + s + ">" + Environment.NewLine;
@@ -135,7 +137,7 @@ namespace BeldeRio.Objects
 				data = data + "	<ENTRY>" + Environment.NewLine;
 
 				//<ref></ref>
-				data = data + "		<ref href=" +s+ urlBase +s+ " />" + Environment.NewLine;
+				data = data + "		<ref href=" +s+ System.Security.SecurityElement.Escape(urlBase) +s+ " />" + Environment.NewLine;
 
 				//</ENTRY>
 				data = data + "	</ENTRY>" + Environment.NewLine;

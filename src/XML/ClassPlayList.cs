@@ -174,20 +174,23 @@ namespace BeldeRio.XML
 				string WHERE=tablePlayListItem.playListID.ToString()+"='"+escapeValue(playListID)+"'";
 				string ORDER=tablePlayListItem.order.ToString()+" ASC";
 				DataRow[] dr=ds.Tables[tablePlayListItem.PLAYLIST_ITEMS.ToString()].Select(WHERE,ORDER);
-				// Nothing is deleted or written when the playlist has no items, and only then is
-				// false returned; the PLAYLISTs row is removed only inside this branch.
+				// Nothing is written, and false is returned, when neither the playlist nor any
+				// item of it is found; an empty playlist's row is removed too.
 				if(dr.Length>0)
 				{
 					foreach(DataRow _dr in dr)
 					{
 						_dr.Delete();
 					}					
-					WHERE=tablePlayList.id.ToString()+"='"+escapeValue(playListID)+"'";
-					DataRow[] dr2=ds.Tables[tablePlayList.PLAYLISTs.ToString()].Select(WHERE);
-					if(dr2.Length>0)
-					{
-						dr2[0].Delete();
-					}
+				}
+				WHERE=tablePlayList.id.ToString()+"='"+escapeValue(playListID)+"'";
+				DataRow[] dr2=ds.Tables[tablePlayList.PLAYLISTs.ToString()].Select(WHERE);
+				if(dr2.Length>0)
+				{
+					dr2[0].Delete();
+				}
+				if(dr.Length>0||dr2.Length>0)
+				{
 					// WriteXml leaves out rows marked by Delete, so writing is what removes them
 					// from the file.
 					ds.WriteXml(sfile);
@@ -338,7 +341,7 @@ namespace BeldeRio.XML
 				ds.ReadXml(sfile);
 				// Any table or column missing from the file is added, so an empty or partial file
 				// still yields both tables with every column the other methods use by name; added
-				// columns hold strings. Any failure returns null.
+				// columns hold strings. A failure is thrown on to the caller.
 				if(!ds.Tables.Contains(tablePlayList.PLAYLISTs.ToString()))
 				{
 					ds.Tables.Add(tablePlayList.PLAYLISTs.ToString());
@@ -377,7 +380,10 @@ namespace BeldeRio.XML
 				}
 				return ds;				
 			}
-			catch{return null;}
+			catch(Exception e)
+			{
+				throw e;
+			}
 		}
 
 		/// <summary>

@@ -71,8 +71,9 @@ namespace BeldeRio.XML
 					if(ds.Tables[0].Columns.Contains("Abstract"))
 					{
 						string resumeData=ds.Tables[0].Rows[0]["Abstract"].ToString();
-						// Line breaks are removed first so tagged values come back on one line.
-						resumeData=resumeData.Replace(Environment.NewLine,"");
+						// Line breaks, which the XML reader has made single line feeds, are removed
+						// first so tagged values come back on one line.
+						resumeData=resumeData.Replace("\n","");
 						// Each tag is read only when both of its markers are present; otherwise
 						// that entity field keeps its default.
 						if(resumeData.IndexOf("#resume#")>-1&&resumeData.IndexOf("#/resume#")>-1)
@@ -106,45 +107,45 @@ namespace BeldeRio.XML
 			ClassChannelEntity entity=new ClassChannelEntity();
 			try
 			{
-				System.Net.WebClient wc=new WebClient();
-				Stream st=wc.OpenRead(url);
-				StreamReader sr=new StreamReader(st);
-				string str;
-				int cont=0;
-				while((str=sr.ReadLine())!=null)
-				{							
-					cont++;
-					// Only the first 25 lines are scanned, and the entity is returned with
-					// whatever was found by then.
-					if(cont>25)
-					{
-						return entity;
-					}						
-					// The tags are stripped but the rest of the line is kept, leading spaces
-					// included; a later matching line overwrites an earlier one, and the author
-					// line fills resume.
-					if(str.IndexOf("<title>")>-1)
-					{
-						str=str.Replace("<title>","");
-						str=str.Replace("</title>","");
-						entity.Name=str;
+				using(System.Net.WebClient wc=new WebClient())
+				using(StreamReader sr=new StreamReader(wc.OpenRead(url)))
+				{
+					string str;
+					int cont=0;
+					while((str=sr.ReadLine())!=null)
+					{							
+						cont++;
+						// Only the first 25 lines are scanned, and the entity is returned with
+						// whatever was found by then.
+						if(cont>25)
+						{
+							return entity;
+						}						
+						// The tags are stripped but the rest of the line is kept, leading spaces
+						// included; a later matching line overwrites an earlier one, and the author
+						// line fills resume.
+						if(str.IndexOf("<title>")>-1)
+						{
+							str=str.Replace("<title>","");
+							str=str.Replace("</title>","");
+							entity.Name=str;
+						}
+						if(str.IndexOf("<author>")>-1)
+						{
+							str=str.Replace("<author>","");
+							str=str.Replace("</author>","");
+							entity.resume=str;
+						}
+						if(str.IndexOf("#urlPicture#")>-1)
+						{
+							str=str.Replace("#urlPicture#","");
+							str=str.Replace("#/urlPicture#","");
+							entity.urlPicture=str;
+						}
 					}
-					if(str.IndexOf("<author>")>-1)
-					{
-						str=str.Replace("<author>","");
-						str=str.Replace("</author>","");
-						entity.resume=str;
-					}
-					if(str.IndexOf("#urlPicture#")>-1)
-					{
-						str=str.Replace("#urlPicture#","");
-						str=str.Replace("#/urlPicture#","");
-						entity.urlPicture=str;
-					}
+					// the stream and the web client are closed when the block is left, early or not
+					return entity;
 				}
-				//close stream
-				sr.Close();
-				return entity;
 			}
 			catch
 			{

@@ -43,7 +43,7 @@ namespace BeldeRio.XML
                 foreach (DataRow drC in dtChannels.Rows)
                 {
                     String stationNameTemp = drC["NAME"].ToString();
-                    stationName += "," + stationNameTemp;
+                    stationName += (stationName == "" ? "" : ",") + stationNameTemp;
                 }
                 StrFiles += "<tr>" + Environment.NewLine;
                 StrFiles += "    <td width='9%'><b><font color='#800000' face='Trebuchet MS' size='2'>TV:</font></b></td>" + Environment.NewLine;
@@ -56,7 +56,7 @@ namespace BeldeRio.XML
                 foreach (DataRow drC in dtChannels.Rows)
                 {
                     String stationNameTemp = drC["NAME"].ToString();
-                    stationName += "," + stationNameTemp;
+                    stationName += (stationName == "" ? "" : ",") + stationNameTemp;
                 }
                 StrFiles += "<tr>" + Environment.NewLine;
                 StrFiles += "    <td width='9%'><b><font color='#800000' face='Trebuchet MS' size='2'>RADIO:</font></b></td>" + Environment.NewLine;
@@ -69,7 +69,7 @@ namespace BeldeRio.XML
                 foreach (DataRow drC in dtChannels.Rows)
                 {
                     String stationNameTemp = drC["NAME"].ToString();
-                    stationName += "," + stationNameTemp;
+                    stationName += (stationName == "" ? "" : ",") + stationNameTemp;
                 }
                 StrFiles += "<tr>" + Environment.NewLine;
                 StrFiles += "    <td width='9%'><b><font color='#800000' face='Trebuchet MS' size='2'>NEW PAPERS:</font></b></td>" + Environment.NewLine;

@@ -144,6 +144,19 @@ namespace BeldeRio.Tests
 		}
 
 		[Fact]
+		public void AnEditedCategoryKeepsItsIdAndADataSetIsSavedThroughItsOwnQuery()
+		{
+			int first = NewCategory("First", "", 0, 0);
+			NewCategory("Second", "", 0, 0);
+			Assert.Equal(first, ClassWORKGenre.saveToDBF(first, "First Edited", "", "3", "0", 0, false));
+			System.Data.DataSet countries = ClassOpenDBF.GetDataSetFromMDB("SELECT * FROM F_Countries WHERE ID=1");
+			ClassWORKSetting.getSetting("PIN", "");
+			countries.Tables[0].Rows[0]["Name"] = "ALBANIA 2";
+			ClassOpenDBF.SaveDataset(countries);
+			Assert.Equal("ALBANIA 2", TestData.Scalar("SELECT Name FROM F_Countries WHERE ID=1"));
+		}
+
+		[Fact]
 		public void CategoriesOfAnotherLanguageAreStoredInItsTable()
 		{
 			Contants.APP_IDIOMA = (int)DBF_Idioma.Spanish;

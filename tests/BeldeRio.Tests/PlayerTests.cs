@@ -66,12 +66,15 @@ namespace BeldeRio.Tests
 		[Fact]
 		public void SelectAndPlayAChannelThenStop()
 		{
-			// a channel's picture is named in its stream's info; each picture stream kept open
-			// held one of Mono's two connections to its host, so the third or fourth never came
+			// a channel's picture is named in its stream's info, XML or, after the first, text read
+			// line by line; each picture or info stream kept open held one of Mono's two
+			// connections to its host, so the third or fourth never came
 			for (int i = 1; i <= 4; i++)
 			{
 				using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(i, i)) bmp.Save(Path.Combine(TestData.WebFolder, "logo" + i + ".png"), System.Drawing.Imaging.ImageFormat.Png);
-				File.WriteAllText(Path.Combine(TestData.WebFolder, "news" + i + ".asx"), "<ASX><Entry><title>News</title><Abstract>#urlPicture#http://logos.example/logo" + i + ".png#/urlPicture#</Abstract></Entry></ASX>");
+				File.WriteAllText(Path.Combine(TestData.WebFolder, "news" + i + ".asx"), i == 1
+					? "<ASX><Entry><title>News</title><Abstract>#urlPicture#http://logos.example/logo" + i + ".png#/urlPicture#</Abstract></Entry></ASX>"
+					: "<ASX>\n#urlPicture#http://logos.example/logo" + i + ".png#/urlPicture#\n" + string.Concat(Enumerable.Repeat("<Entry><title>News</title></Entry>\n", 2000)));
 				Channel("News " + i, 0, 1, "News", "http://www.talridor.com/news" + i + ".asx");
 			}
 			Ui.Run(() =>
@@ -269,6 +272,8 @@ namespace BeldeRio.Tests
 			string id = ClassPlayList.GetAllPlayLists().Rows[0]["ID"].ToString();
 			Assert.Equal(new[] { "b.mp3", "a.mp3" }, ClassPlayList.GetAllPlayListsItems(id).Rows.Cast<System.Data.DataRow>().Select(r => r["name"].ToString()));
 			Assert.True(ClassPlayList.deletePlayList(id));
+			ClassPlayList.addPlayList("Empty", new string[0]);
+			Assert.True(ClassPlayList.deletePlayList(ClassPlayList.GetAllPlayLists().Rows[0]["ID"].ToString()));
 			Assert.Equal(0, ClassPlayList.GetAllPlayLists().Rows.Count);
 		}
 	}
