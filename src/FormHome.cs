@@ -544,6 +544,8 @@ namespace BeldeRio
 			}
 			catch(Exception ex)
 			{
+				treeViewExplorer.EndUpdate();
+				this.Cursor = System.Windows.Forms.Cursors.Default;
 				catchError(ex);
 			}
 		}
@@ -884,6 +886,14 @@ namespace BeldeRio
 			{
 				//Get Draged Node
 				TreeNode draggedNode = (TreeNode)e.Data.GetData(typeof(TreeNode));
+				// A node dropped onto itself or into its own subtree stays where it is.
+				for(TreeNode n = targetNode; n != null; n = n.Parent)
+				{
+					if(n == draggedNode)
+					{
+						return;
+					}
+				}
 				//Get Data
 				string folder = draggedNode.Tag.ToString();
 				string id_folder1 = targetNode.Tag.ToString();
@@ -916,11 +926,12 @@ namespace BeldeRio
 			{
 				MessageBox.Show("Selected node is a root node.\nMoving of root nodes is not allowed.",
 					"Invalid selection");
+				return;
 			}
-			// The flag is set even after the root-node message, and the drag is then started on
-			// the item.
+			// The flag holds while the drag lasts; DoDragDrop returns when it ends.
 			fromTreeView = true;
 			treeViewExplorer.DoDragDrop(e.Item, DragDropEffects.Move);
+			fromTreeView = false;
 		}
 
 		private void labelPlayerNew_Click(object sender, EventArgs e)
@@ -1120,10 +1131,10 @@ namespace BeldeRio
 					labelPlayerDelete.Visible = true;
 					labelExit.Visible = true;
 					
-					// Returning to the full view restores a 992 by 680 window and shows the
+					// Returning to the full view restores the 1200 by 680 window and shows the
 					// toolbar buttons again.
 					this.Height = 680;
-					this.Width = 992;
+					this.Width = 1200;
 					labelTitleMenu_miniPlayer.Tag = "0";
 					this.TopMost = false;
 				}

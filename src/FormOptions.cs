@@ -434,6 +434,7 @@ namespace BeldeRio
                     MessageBox.Show("Invalid PIN");
                 }
             }
+            FormPIN.Dispose();
         }
 
         /// <summary>
@@ -465,6 +466,7 @@ namespace BeldeRio
                     }
                 }
             }
+            FormPIN.Dispose();
         }
 
         private void labelCancel_Click(object sender, System.EventArgs e)

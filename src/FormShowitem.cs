@@ -56,7 +56,11 @@ namespace BeldeRio
 			set 
 			{
 				// Clearing the image first means a failed download leaves the box blank instead of
-				// showing the previous item's picture.
+				// showing the previous item's picture, which is released.
+				if (this.pictureBoxFolderPicture.Image != null)
+				{
+					this.pictureBoxFolderPicture.Image.Dispose();
+				}
 				this.pictureBoxFolderPicture.Image = null;
 				try 
 				{

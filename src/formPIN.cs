@@ -173,12 +173,11 @@ namespace BeldeRio
 		}
 
 		/// <summary>
-		/// Enables OK as soon as any character is typed; nothing here disables it again.
+		/// Enables OK while the entry holds any character, and disables it again when it is emptied.
 		/// </summary>
 		private void textBoxPIN_TextChanged(object sender, System.EventArgs e)
 			{
-			if ( textBoxPIN.Text.Length > 0 )
-				labelOK.Enabled = true;
+			labelOK.Enabled = textBoxPIN.Text.Length > 0;
 			}
 
 		private void labelOK_Click(object sender, System.EventArgs e)

@@ -268,8 +268,8 @@ namespace BeldeRio.forms
 				MessageBox.Show("Select Country");
 				return;
 			}
-			// The "Select Tipo" message appears when the user answers No. With Yes and no type
-			// checked, no delete runs.
+			// With Yes and no type checked, no delete runs and "Select Tipo" appears; No does
+			// nothing.
 			if (MessageBox.Show(this,"DELETE. Sure ?","Attention !!!!!!!",MessageBoxButtons.YesNo) == DialogResult.Yes)
 			{
 				if (this.radioButtonTv.Checked)				
@@ -284,10 +284,10 @@ namespace BeldeRio.forms
 				{
 					this.deleteCountry(3);			
 				}
-			}
-			else
-			{
-				MessageBox.Show("Select Tipo");
+				if (!this.radioButtonTv.Checked && !this.radioButtonRadio.Checked && !this.radioButtonNp.Checked)
+				{
+					MessageBox.Show("Select Tipo");
+				}
 			}
 		}
 

@@ -167,22 +167,58 @@ namespace BeldeRio.Tests
 			Assert.DoesNotContain(ClassWORKGenre.getGenreByType(0).Rows.Cast<System.Data.DataRow>(), r => r["Name"].ToString() == "Peliculas");
 		}
 
+		/// <summary>Drags with the mouse from one node onto another, as a user does (xdotool on this display).</summary>
+		private static void MouseDrag(TreeView tree, TreeNode from, TreeNode to)
+		{
+			System.Drawing.Point a = tree.PointToScreen(new System.Drawing.Point(from.Bounds.X + 4, from.Bounds.Y + 4));
+			System.Drawing.Point b = tree.PointToScreen(new System.Drawing.Point(to.Bounds.X + 4, to.Bounds.Y + 4));
+			System.Diagnostics.Process xdotool = System.Diagnostics.Process.Start("xdotool", string.Format(
+				"mousemove {0} {1} sleep 0.3 mousedown 1 sleep 0.2 mousemove {0} {2} sleep 0.2 mousemove {3} {4} sleep 0.3 mousemove {3} {5} sleep 0.5 mouseup 1",
+				a.X, a.Y, a.Y + 8, b.X, b.Y, b.Y + 1));
+			while (!xdotool.HasExited) Application.DoEvents();
+			for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+		}
+
 		[Fact]
 		public void DragAndDropMovesACategoryToAnotherParent()
 		{
 			int moved = NewCategory("Moved", "", 0, 0);
 			int target = NewCategory("Target", "", 0, 0);
+			NewCategory("Grand", "", NewCategory("Child", "", moved, 0), 0);
 			Ui.Run(() =>
 			{
 				FormHome home = OpenHome();
 				TreeView tree = Reflect.Get<TreeView>(home, "treeViewExplorer");
 				TreeNode dragged = Node(home, "Moved");
 				TreeNode onto = Node(home, "Target");
-				System.Drawing.Point p = tree.PointToScreen(new System.Drawing.Point(onto.Bounds.X + 2, onto.Bounds.Y + 2));
-				Reflect.Set(home, "fromTreeView", true);
-				Reflect.Call(home, "treeViewExplorer_DragDrop", tree, new DragEventArgs(new DataObject(dragged), 0, p.X, p.Y, DragDropEffects.Move, DragDropEffects.Move));
+				MouseDrag(tree, dragged, onto);
 				Assert.Equal("Moved", onto.Nodes[0].Text);
 				Assert.Null(dragged.TreeView);
+
+				// text dropped from outside the tree after that drag is not taken for a node
+				System.Drawing.Point p = tree.PointToScreen(new System.Drawing.Point(onto.Bounds.X + 2, onto.Bounds.Y + 2));
+				Reflect.Call(home, "treeViewExplorer_DragDrop", tree, new DragEventArgs(new DataObject("some text"), 0, p.X, p.Y, DragDropEffects.Move, DragDropEffects.Move));
+
+				// the root is not dragged at all
+				int drags = 0;
+				tree.QueryContinueDrag += delegate { drags++; };
+				Ui.AnswerMessage(DialogResult.OK);
+				MouseDrag(tree, tree.Nodes[0], onto);
+				Assert.Contains(Ui.TakeShown(), s => s.Contains("Moving of root nodes is not allowed"));
+				Assert.Equal(0, drags);
+				Assert.Same(tree, onto.TreeView);
+
+				// nor is a node dropped into its own subtree
+				TreeNode movedNow = onto.Nodes[0];
+				tree.SelectedNode = movedNow;
+				tree.SelectedNode = Node(home, "Child");
+				TreeNode grand = Node(home, "Grand");
+				onto.ExpandAll();
+				p = tree.PointToScreen(new System.Drawing.Point(grand.Bounds.X + 2, grand.Bounds.Y + 2));
+				Reflect.Set(home, "fromTreeView", true);
+				Reflect.Call(home, "treeViewExplorer_DragDrop", tree, new DragEventArgs(new DataObject(movedNow), 0, p.X, p.Y, DragDropEffects.Move, DragDropEffects.Move));
+				Assert.Same(tree, movedNow.TreeView);
+				Assert.Empty(grand.Nodes);
 			});
 			Assert.Equal((long)target, TestData.Scalar("SELECT FK_Type FROM F_Genre WHERE ID=" + moved));
 		}
