@@ -545,7 +545,6 @@ namespace BeldeRio
 			catch(Exception ex)
 			{
 				treeViewExplorer.EndUpdate();
-				this.Cursor = System.Windows.Forms.Cursors.Default;
 				catchError(ex);
 			}
 		}
@@ -719,6 +718,7 @@ namespace BeldeRio
 			f.user_setMessage = errorMessage;
 			//----------
 			f.ShowDialog(this);
+			f.Dispose();
 		}
 
 		private void treeViewExplorer_DoubleClick(object sender, System.EventArgs e)

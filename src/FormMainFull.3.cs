@@ -361,7 +361,7 @@ namespace BeldeRio
 		//************************************************************** MouseDown on Treeview
 		private void treeViewExplorer_DoubleClick(object sender, System.EventArgs e)
 		{
-			if(treeViewExplorer.SelectedNode != null) {
+			if(treeViewExplorer.SelectedNode != null && treeViewExplorer.SelectedNode.Tag != null) {
 				string tmpStr = treeViewExplorer.SelectedNode.Tag.ToString();
 				// Node tags that start with "PLAY:" or "PLAYFAVORITE" can be played. Other nodes
 				// do nothing on double-click.
@@ -619,6 +619,7 @@ namespace BeldeRio
 			FormError myF = new FormError();
 			myF.user_setMessage = err;
 			myF.ShowDialog(this);
+			myF.Dispose();
 		}
 		#endregion
 
@@ -766,9 +767,9 @@ namespace BeldeRio
 		private void labelControlFull_Click(object sender, System.EventArgs e)
 		{
 			try {
-			        // In full mode this leaves full screen. Otherwise it enters full screen only
-			        // while playing.
-			        if(axWindowsMediaPlayer1.uiMode.ToString() == "full") {
+			        // In full screen this leaves it. Otherwise it enters full screen only while
+			        // playing.
+			        if(axWindowsMediaPlayer1.fullScreen) {
 					axWindowsMediaPlayer1.fullScreen = false;
 				} else {
 					if(axWindowsMediaPlayer1.playState == WMPLib.WMPPlayState.wmppsPlaying) 

@@ -489,7 +489,11 @@ namespace BeldeRio
                     }
                     if (pictureOk)
                     {
-                        pictureBoxFolderPicture.Image = System.Drawing.Image.FromFile(filepicture);
+                        // a copy is shown, so the file is not held open
+                        using (Image folderImage = System.Drawing.Image.FromFile(filepicture))
+                        {
+                            pictureBoxFolderPicture.Image = new Bitmap(folderImage);
+                        }
                     }
 
                 }
@@ -669,10 +673,9 @@ namespace BeldeRio
                 // A second, hidden player is used only for probing. autoStart is off so adding the
                 // file never plays it or disturbs the main player.
                 this.axWindowsMediaPlayer2.settings.autoStart = false;
-                this.axWindowsMediaPlayer2.mediaCollection.add(file);
-                // The new file is expected to be the first item in the collection. It is removed
-                // again right after reading its duration so the collection stays empty.
-                IWMPMedia3 media = (IWMPMedia3)this.axWindowsMediaPlayer2.mediaCollection.getAll()[0];
+                // The item that add returns is the new file's. It is removed again right after
+                // reading its duration, so the user's library keeps only what it held.
+                IWMPMedia3 media = (IWMPMedia3)this.axWindowsMediaPlayer2.mediaCollection.add(file);
                 this.axWindowsMediaPlayer2.currentMedia = media;
                 ret = axWindowsMediaPlayer2.currentMedia.durationString;
                 this.axWindowsMediaPlayer2.mediaCollection.remove(media,false);
@@ -802,10 +805,14 @@ namespace BeldeRio
                     int index = this.listViewPlayList.SelectedIndices[0];
                     this.listViewPlayList.SelectedItems[0].Remove();
                     // After a removal the next item slides into the same index and is selected, so
-                    // repeated deletes work down the list.
+                    // repeated deletes work down the list; after the last row, the new last one is.
                     if (index < listViewPlayList.Items.Count)
                     {
                         this.listViewPlayList.Items[index].Selected = true;
+                    }
+                    else if (listViewPlayList.Items.Count > 0)
+                    {
+                        this.listViewPlayList.Items[index - 1].Selected = true;
                     }
                 }
                 this.labelInfoFile.Text = "Files (" + listViewPlayList.Items.Count + ")";

@@ -292,9 +292,9 @@ namespace BeldeRio
                 // at X=10, now at X=25, Left 300 becomes 315.
                 int x = m_control_main.Left + e.X - startMainx;
                 int y = m_control_main.Top + e.Y - startMainy;
-                // A step is dropped whole if either coordinate would be 0 or less, so a drag that
-                // keeps Top at 0, as Load leaves it, is ignored.
-                if (x > 0 && y > 0)
+                // A step is dropped whole if either coordinate would be below 0; Top may stay at 0,
+                // where Load leaves it.
+                if (x >= 0 && y >= 0)
                 {
                     m_control_main.Left = x;
                     m_control_main.Top = y;
@@ -381,8 +381,8 @@ namespace BeldeRio
         {
             Rectangle workingArea = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea;
             this.Top = 0;
-            // With a 1920-wide work area and a 230-wide form, Left = (1920 - 115) / 2 = 902.
-            this.Left = (workingArea.Width - this.Width / 2) / 2; 
+            // With a 1920-wide work area and a 230-wide form, Left = (1920 - 230) / 2 = 845.
+            this.Left = (workingArea.Width - this.Width) / 2; 
         }
     }
 }

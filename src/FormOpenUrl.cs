@@ -165,8 +165,9 @@ namespace BeldeRio
 
 		private void FormOpenUrl_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			// KeyPreview lets the form see Enter while the text box has focus.
-			if (e.KeyCode == Keys.Return)
+			// KeyPreview lets the form see Enter while the text box has focus; like a click, it
+			// counts only while OK is enabled.
+			if (e.KeyCode == Keys.Return && this.labelOK.Enabled)
 			{
 				labelOK_Click(null, null);
 			}

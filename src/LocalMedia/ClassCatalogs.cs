@@ -74,14 +74,14 @@ namespace BeldeRio.LocalMedia
 				ds.WriteXml(file);
             return id;
 			}
-			catch
+			catch(Exception ee)
 			{
-				return id;
+				throw ee;
 			}
 		}
 
 		/// <summary>
-		/// read the DataSet and intializes all tables and columns required - return null in the case it failed!
+		/// read the DataSet and intializes all tables and columns required - a failure is thrown on to the caller
 		/// </summary>
 		/// <param name="sfile"></param>
 		/// <returns></returns>
@@ -121,9 +121,9 @@ namespace BeldeRio.LocalMedia
 
 				return ds;
 			}
-			catch
+			catch(Exception ee)
 			{
-				return null;
+				throw ee;
 			}
 		}
 

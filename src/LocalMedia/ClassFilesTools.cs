@@ -140,7 +140,7 @@ namespace BeldeRio.LocalMedia
 			fileName=fileName.ToLower();
 
 			FileInfo info=new FileInfo(fileName);
-			if(APP_FILES_EXTENSIONS_PICTURES.IndexOf(info.Extension.ToLower())>-1)
+			if((";"+APP_FILES_EXTENSIONS_PICTURES+";").IndexOf(";"+info.Extension.ToLower()+";")>-1)
 			{
 				br=true;
 			}
@@ -154,7 +154,7 @@ namespace BeldeRio.LocalMedia
             fileName = fileName.ToLower();
 
             FileInfo info = new FileInfo(fileName);
-            if (APP_FILES_WMF_EXTENSIONS_PICTURES.IndexOf(info.Extension.ToLower()) > -1)
+            if ((";" + APP_FILES_WMF_EXTENSIONS_PICTURES + ";").IndexOf(";" + info.Extension.ToLower() + ";") > -1)
             {
                 br = true;
             }

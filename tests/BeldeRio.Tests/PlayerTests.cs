@@ -95,6 +95,8 @@ namespace BeldeRio.Tests
 				Assert.Equal("Playing", Reflect.Get<Label>(player, "labelStatus").Text);
 				Reflect.Click(player, "labelControlFull");
 				Assert.True(wmp.fullScreen);
+				Reflect.Click(player, "labelControlFull");
+				Assert.False(wmp.fullScreen);
 				Reflect.Click(player, "labelControlStop");
 				Assert.Equal(WMPLib.WMPPlayState.wmppsStopped, wmp.playState);
 			});
@@ -255,6 +257,8 @@ namespace BeldeRio.Tests
 			TreeNode root = BeldeRio.LocalMedia.ClassLoadTreeView.LoadRootFolders();
 			Assert.Equal("Music", root.Nodes[0].Text);
 			using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(8, 8)) bmp.Save(Path.Combine(dir, "Folder.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
+			string a = Path.Combine(dir, "a.mp3"), b = Path.Combine(dir, "b.mp3");
+			File.WriteAllText(a, "x"); File.WriteAllText(b, "y");
 			Ui.Run(() =>
 			{
 				FormMainFull player = OpenPlayer();
@@ -263,11 +267,30 @@ namespace BeldeRio.Tests
 				tree.SelectedNode = Reflect.FindNode(tree.Nodes, "Music");
 				tree.SelectedNode = Reflect.FindNode(tree.Nodes, "Disk");
 				Assert.Equal(8, Reflect.Get<PictureBox>(player, "pictureBoxFolderPicture").Image.Width);
+
+				// the files go to the play list; the probing player's library keeps what it held
+				AxWindowsMediaPlayer probe = Reflect.Get<AxWindowsMediaPlayer>(player, "axWindowsMediaPlayer2");
+				probe.mediaCollection.add("http://library.example/song.mp3");
+				Reflect.Click(player, "labelListFilesMenu_SendAll");
+				Assert.Equal(3, Reflect.Get<ListView>(player, "listViewPlayList").Items.Count);
+				Assert.Equal(1, probe.mediaCollection.getAll().count);
+				Assert.Equal("http://library.example/song.mp3", probe.mediaCollection.getAll()[0].sourceURL);
+
+				// Enter saves the list only once it has a name
+				Ui.Answer<FormOpenUrl>(f =>
+				{
+					Reflect.Call(f, "FormOpenUrl_KeyUp", null, new KeyEventArgs(Keys.Return));
+					Assert.Equal(DialogResult.None, f.DialogResult);
+					Reflect.Get<TextBox>(f, "textBoxName").Text = "Disk list";
+					Reflect.Call(f, "FormOpenUrl_KeyUp", null, new KeyEventArgs(Keys.Return));
+				});
+				Ui.AnswerMessage(DialogResult.OK);
+				Reflect.Click(player, "labelBotonPlayerListSaveToPlayList");
 			});
 			Assert.DoesNotContain(Ui.TakeShown(), s => s.StartsWith("FormError"));
+			Assert.Equal("Disk list", ClassPlayList.GetAllPlayLists().Rows[0]["NAME"]);
+			Assert.True(ClassPlayList.deletePlayList(ClassPlayList.GetAllPlayLists().Rows[0]["ID"].ToString()));
 
-			string a = Path.Combine(dir, "a.mp3"), b = Path.Combine(dir, "b.mp3");
-			File.WriteAllText(a, "x"); File.WriteAllText(b, "y");
 			ClassPlayList.addPlayList("Mine", new[] { b, a });
 			string id = ClassPlayList.GetAllPlayLists().Rows[0]["ID"].ToString();
 			Assert.Equal(new[] { "b.mp3", "a.mp3" }, ClassPlayList.GetAllPlayListsItems(id).Rows.Cast<System.Data.DataRow>().Select(r => r["name"].ToString()));
