@@ -7,7 +7,6 @@ namespace BeldeRio.DBF
 {
     public class ClassOpenDBF
     {
-        static OleDbDataAdapter dest;
         // the adapter of the query that filled each DataSet, which saves it
         static System.Runtime.CompilerServices.ConditionalWeakTable<DataSet, OleDbDataAdapter> adapters = new System.Runtime.CompilerServices.ConditionalWeakTable<DataSet, OleDbDataAdapter>();
         static string sDataBase = "";
@@ -46,7 +45,7 @@ namespace BeldeRio.DBF
                 string pass = getunpass();
                 string sFile = Contants.APP_FILE_DBF;
                 sDataBase = " Data Source = " + sFile + "; Provider = Microsoft.Jet.OLEDB.4.0;Jet OLEDB:Database Password=" + pass;
-                dest = new OleDbDataAdapter(query, sDataBase);
+                OleDbDataAdapter dest = new OleDbDataAdapter(query, sDataBase);
                 OleDbCommandBuilder builder = new OleDbCommandBuilder(dest);
                 DataSet ds = new DataSet();
 

@@ -167,11 +167,23 @@ namespace BeldeRio.Tests
 			Assert.DoesNotContain(ClassWORKGenre.getGenreByType(0).Rows.Cast<System.Data.DataRow>(), r => r["Name"].ToString() == "Peliculas");
 		}
 
+		private static System.Drawing.Point ScreenPoint(TreeView tree, TreeNode node)
+		{
+			return tree.PointToScreen(new System.Drawing.Point(node.Bounds.X + 4, node.Bounds.Y + 4));
+		}
+
+		/// <summary>Raises the tree's drop handler with that data over the node, as the framework does on a drop.</summary>
+		private static void Drop(FormHome home, TreeView tree, object data, TreeNode onto)
+		{
+			System.Drawing.Point p = ScreenPoint(tree, onto);
+			Reflect.Call(home, "treeViewExplorer_DragDrop", tree, new DragEventArgs(new DataObject(data), 0, p.X, p.Y, DragDropEffects.Move, DragDropEffects.Move));
+		}
+
 		/// <summary>Drags with the mouse from one node onto another, as a user does (xdotool on this display).</summary>
 		private static void MouseDrag(TreeView tree, TreeNode from, TreeNode to)
 		{
-			System.Drawing.Point a = tree.PointToScreen(new System.Drawing.Point(from.Bounds.X + 4, from.Bounds.Y + 4));
-			System.Drawing.Point b = tree.PointToScreen(new System.Drawing.Point(to.Bounds.X + 4, to.Bounds.Y + 4));
+			System.Drawing.Point a = ScreenPoint(tree, from);
+			System.Drawing.Point b = ScreenPoint(tree, to);
 			System.Diagnostics.Process xdotool = System.Diagnostics.Process.Start("xdotool", string.Format(
 				"mousemove {0} {1} sleep 0.3 mousedown 1 sleep 0.2 mousemove {0} {2} sleep 0.2 mousemove {3} {4} sleep 0.3 mousemove {3} {5} sleep 0.5 mouseup 1",
 				a.X, a.Y, a.Y + 8, b.X, b.Y, b.Y + 1));
@@ -196,8 +208,7 @@ namespace BeldeRio.Tests
 				Assert.Null(dragged.TreeView);
 
 				// text dropped from outside the tree after that drag is not taken for a node
-				System.Drawing.Point p = tree.PointToScreen(new System.Drawing.Point(onto.Bounds.X + 2, onto.Bounds.Y + 2));
-				Reflect.Call(home, "treeViewExplorer_DragDrop", tree, new DragEventArgs(new DataObject("some text"), 0, p.X, p.Y, DragDropEffects.Move, DragDropEffects.Move));
+				Drop(home, tree, "some text", onto);
 
 				// the root is not dragged at all
 				int drags = 0;
@@ -214,9 +225,8 @@ namespace BeldeRio.Tests
 				tree.SelectedNode = Node(home, "Child");
 				TreeNode grand = Node(home, "Grand");
 				onto.ExpandAll();
-				p = tree.PointToScreen(new System.Drawing.Point(grand.Bounds.X + 2, grand.Bounds.Y + 2));
 				Reflect.Set(home, "fromTreeView", true);
-				Reflect.Call(home, "treeViewExplorer_DragDrop", tree, new DragEventArgs(new DataObject(movedNow), 0, p.X, p.Y, DragDropEffects.Move, DragDropEffects.Move));
+				Drop(home, tree, movedNow, grand);
 				Assert.Same(tree, movedNow.TreeView);
 				Assert.Empty(grand.Nodes);
 			});
