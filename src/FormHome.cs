@@ -898,7 +898,7 @@ namespace BeldeRio
 				string folder = draggedNode.Tag.ToString();
 				string id_folder1 = targetNode.Tag.ToString();
 				//Update Position
-				if(ClassWORKGenre.ChangePather(folder, id_folder1))
+				if(ClassWORKGenre.ChangeParent(folder, id_folder1))
 				{
 					// First, add a copy of the dragged node to 
 					// the new position.

@@ -224,7 +224,7 @@ namespace BeldeRio
                 if (pictureBoxFolderPicture.Tag != null)
                 {
                     site = pictureBoxFolderPicture.Tag.ToString();
-                    ClassProcessAndFilesTools.starProcessURL(site);
+                    ClassProcessAndFilesTools.startProcessURL(site);
                 }
             }
             catch (Exception ex)

@@ -462,7 +462,7 @@ namespace BeldeRio
 					// Depending on the option, the page opens in an external browser or in the
 					// built-in guide.
 					if(BeldeRio.XML.Contants.APP_SETTING_ONCLICKINWEBNEWWINDOWS) {
-                        BeldeRio.XML.ClassProcessAndFilesTools.starProcessURL(myChh.urlPlay);
+                        BeldeRio.XML.ClassProcessAndFilesTools.startProcessURL(myChh.urlPlay);
 					}else{
 						this.panelScreenMediaGuide.Visible = true;
 						this.panelScreenPlayer.Visible = false;
@@ -635,7 +635,7 @@ namespace BeldeRio
 			try {
 				if(labelControlSchedule.Tag != null) {
 					url = labelControlSchedule.Tag.ToString();
-                    BeldeRio.XML.ClassProcessAndFilesTools.starProcessURL(url);
+                    BeldeRio.XML.ClassProcessAndFilesTools.startProcessURL(url);
 				}
 			}catch(Exception ex) {
 				catchError(ex,"labelControlSchedule_Click:" + url);
@@ -673,14 +673,14 @@ namespace BeldeRio
 				// A description that starts with "IN SITE" means the stream plays only on its own
 				// site, so the address is opened externally.
 				if(tmpCue.Length >6 && tmpCue.Substring(0,7).Equals("IN SITE")) {
-                    BeldeRio.XML.ClassProcessAndFilesTools.starProcessURL(myTag);
+                    BeldeRio.XML.ClassProcessAndFilesTools.startProcessURL(myTag);
 					return;
 				}
 				// Addresses ending in "rm" or "ram" go to an external player. If that fails to
 				// start, a message asks the user to install it.
 				if(myTag.Substring(myTag.Length-2,2) == "rm" || myTag.Substring(myTag.Length-3,3) == "ram") {
 					try {
-                        BeldeRio.XML.ClassProcessAndFilesTools.starProcessRealPlayer(myTag);
+                        BeldeRio.XML.ClassProcessAndFilesTools.startProcessRealPlayer(myTag);
 					} catch {
 						MessageBox.Show("Make sure you have RealPlayer instaled in your system");
 					}
@@ -817,7 +817,7 @@ namespace BeldeRio
 					// including the default "0", uses the built-in browser.
 					int x = Int32.Parse(BeldeRio.DBF.ClassWORKSetting.getSetting(BeldeRio.DBF.setting_keys.OpenWebInNewWindows.ToString(),"0"));
 					if(x == 1)
-                        BeldeRio.XML.ClassProcessAndFilesTools.starProcessURL(tmpStr);
+                        BeldeRio.XML.ClassProcessAndFilesTools.startProcessURL(tmpStr);
 					else
 						navigateToUrl(tmpStr);
 				}

@@ -26,7 +26,7 @@ namespace BeldeRio.DBF
             string query="SELECT * FROM " + DBF_Channel.G_CHANNEL.ToString()+ " WHERE "+ DBF_Channel.FK_Type.ToString()+ "="+ type + " AND "+ DBF_Channel.FK_Country.ToString()+ "="+ country + Contants.setMasterQuery()
                 + " ORDER BY "+ DBF_Genre.Name;
             // This replaces dsCateg, and every row read below comes from this result.
-            CheckFileExists(query);
+            loadDataSet(query);
 
             DataTable dt=new DataTable();
             dt.Columns.Add("ID");
@@ -81,7 +81,7 @@ namespace BeldeRio.DBF
             string query="SELECT * FROM " + DBF_Channel.G_CHANNEL.ToString()
                 + " WHERE "+ DBF_Channel.FK_Type.ToString() + "="+ type + " AND "+ DBF_Channel.resume.ToString() + " LIKE '%"+ genreName +"%'" + Contants.setMasterQuery()
                 + " ORDER BY "+ DBF_Genre.Name;
-            CheckFileExists(query);
+            loadDataSet(query);
 
             DataTable dt=new DataTable();
             dt.Columns.Add("ID");
@@ -131,7 +131,7 @@ namespace BeldeRio.DBF
             string query="SELECT * FROM " + DBF_Channel.G_CHANNEL.ToString()
                 + " WHERE "+ DBF_Channel.FK_Type.ToString() + "="+ type + Contants.setMasterQuery()
                 + " ORDER BY "+ DBF_Genre.Name;
-            CheckFileExists(query);
+            loadDataSet(query);
 
             DataTable dt=new DataTable();
             dt.Columns.Add("ID");
@@ -167,7 +167,7 @@ namespace BeldeRio.DBF
             
             string query="SELECT * FROM " + DBF_Channel.G_CHANNEL.ToString()
                 + " WHERE "+ DBF_Channel.ID.ToString() + "="+ id ;
-            CheckFileExists(query);
+            loadDataSet(query);
 
             if ( dsCateg.Tables[0].Rows.Count > 0)
             {
@@ -232,7 +232,7 @@ namespace BeldeRio.DBF
                     // right columns.
                     string query="SELECT * FROM " + DBF_Channel.G_CHANNEL.ToString()
                         + " WHERE "+ DBF_Channel.ID.ToString() + "= -1" ;
-                    CheckFileExists(query);
+                    loadDataSet(query);
             
                     dr=dsCateg.Tables[0].NewRow();
                 }
@@ -240,7 +240,7 @@ namespace BeldeRio.DBF
                 {
                     string query="SELECT * FROM " + DBF_Channel.G_CHANNEL.ToString()
                         + " WHERE "+ DBF_Channel.ID.ToString() + "="+ myChh.id ;
-                    CheckFileExists(query);
+                    loadDataSet(query);
                     if ( dsCateg.Tables[0].Rows.Count > 0)
                     {
                         dr=dsCateg.Tables[0].Rows[0];
@@ -289,7 +289,7 @@ namespace BeldeRio.DBF
             {
                  string query="SELECT * FROM " + DBF_Channel.G_CHANNEL.ToString() 
                     + " WHERE "+ DBF_Channel.ID.ToString() + "="+  id ;
-                CheckFileExists(query);
+                loadDataSet(query);
             
                 if ( dsCateg.Tables[0].Rows.Count > 0)
                 {
@@ -314,7 +314,7 @@ namespace BeldeRio.DBF
         public static DataTable searchChannels(string searchText)
         {
             string query="SELECT * FROM " + DBF_Channel.G_CHANNEL.ToString()+ " WHERE  "+ DBF_Channel.FK_State.ToString() +"= 0";
-            CheckFileExists(query);
+            loadDataSet(query);
 
             DataTable dtResult=new DataTable();
             dtResult.Columns.Add(DBF_Channel.ID.ToString());
@@ -360,21 +360,20 @@ namespace BeldeRio.DBF
 
         
         /// <summary>
-        /// Despite the name, these only run the query and replace dsCateg. Nothing checks for a
-        /// file.
+        /// These run the query and replace dsCateg.
         /// </summary>
-        private static void CheckFileExists(string query)
+        private static void loadDataSet(string query)
         {
-            _CheckFileExists(query);
+            _loadDataSet(query);
         }
         
-        private static void CheckFileExists()
+        private static void loadDataSet()
         {
             string query="SELECT * FROM " + DBF_Channel.G_CHANNEL.ToString();
-            _CheckFileExists(query);
+            _loadDataSet(query);
         }
                 
-        private static void _CheckFileExists(string query)
+        private static void _loadDataSet(string query)
         {
             dsCateg=ClassOpenDBF.GetDataSetFromMDB (query);
         }
@@ -387,7 +386,7 @@ namespace BeldeRio.DBF
             name = name.Replace("'","''");
             string query="SELECT * FROM " + DBF_Channel.G_CHANNEL.ToString()
                 + " WHERE "+ DBF_Channel.FK_Type.ToString() + "="+ type + " AND "+ DBF_Channel.Name.ToString() + " = '"+ name  + "'";
-            CheckFileExists(query);
+            loadDataSet(query);
             
             int id=0;
             if ( dsCateg.Tables[0].Rows.Count > 0)
@@ -408,7 +407,7 @@ namespace BeldeRio.DBF
             int type=0;
             // country must be numeric. int.Parse throws otherwise, before any change is made.
             string query="SELECT * FROM " + DBF_Channel.G_CHANNEL.ToString()+ " WHERE  "+ DBF_Channel.FK_Country.ToString() +" = "+ int.Parse(country) + " AND "+ DBF_Channel.FK_Type.ToString() +" = "+ type;
-            CheckFileExists(query);
+            loadDataSet(query);
 
             int cont=0;
             string name;

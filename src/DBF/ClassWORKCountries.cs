@@ -14,7 +14,7 @@ namespace BeldeRio.DBF
 		}
 		static public DataTable getAllCountries()
 		{
-			CheckFileExists();
+			loadDataSet();
 			DataTable dt=new DataTable ();
 			dt.Columns.Add("ID");
 			dt.Columns.Add("NAME");
@@ -36,7 +36,7 @@ namespace BeldeRio.DBF
 		/// </summary>
 		public static void NewCountry(string name)
 		{
-			CheckFileExists();
+			loadDataSet();
 			DataRow rw=dsCateg.Tables[0].NewRow();
 			rw[DBF_Countries.Name.ToString()]=name;
 			dsCateg.Tables[0].Rows.Add (rw);
@@ -49,7 +49,7 @@ namespace BeldeRio.DBF
 		/// </summary>
 		public static int getCountryID(string name)
 		{
-			CheckFileExists ();
+			loadDataSet ();
 			int ret=0;
 			if (name != null)
 				name = name.Replace("'","''");
@@ -66,7 +66,7 @@ namespace BeldeRio.DBF
 		/// </summary>
 		public static string getCountryName(int id)
 		{
-			CheckFileExists ();
+			loadDataSet ();
 			string ret="";
 			DataRow[] rws=dsCateg.Tables[0].Select (DBF_Countries.ID.ToString () + "=" + id);
 			if (rws.Length > 0 )
@@ -78,7 +78,7 @@ namespace BeldeRio.DBF
 
 		
 		private static DataSet dsCateg=new DataSet ();
-		private static void CheckFileExists()
+		private static void loadDataSet()
 		{
 			string query="SELECT * FROM " + DBF_Countries.F_Countries.ToString () + " ORDER BY " + DBF_Countries.Name.ToString ();
 			dsCateg=ClassOpenDBF.GetDataSetFromMDB (query);

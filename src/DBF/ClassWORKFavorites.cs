@@ -22,7 +22,7 @@ namespace BeldeRio.DBF
         {
             try
             {
-                CheckFileExists ();
+                loadDataSet ();
                 DataRow dr=null;
                 if (isNew)
                 {
@@ -72,7 +72,7 @@ namespace BeldeRio.DBF
             Objects.ClassChannelEntity chh=new Objects.ClassChannelEntity ();
             
             string query="SELECT * FROM " + DBF_Channel.G_FAVORITES.ToString () + " WHERE "+ DBF_Channel.ID.ToString() + "="+ id ;
-          _CheckFileExists(query);
+          _loadDataSet(query);
 
             if ( dsCateg.Tables[0].Rows.Count > 0)
             {
@@ -110,7 +110,7 @@ namespace BeldeRio.DBF
             try
             {
                  string query="SELECT * FROM " + DBF_Channel.G_FAVORITES.ToString()  + " WHERE "+ DBF_Channel.ID.ToString() + "="+  id ;
-                _CheckFileExists(query);
+                _loadDataSet(query);
             
                 if ( dsCateg.Tables[0].Rows.Count > 0)
                 {
@@ -138,7 +138,7 @@ namespace BeldeRio.DBF
 		/// </summary>
 		public static DataTable loadFavorites()
 		{
-			CheckFileExists();
+			loadDataSet();
 			
 			DataTable dt=new DataTable ();
 			
@@ -158,13 +158,13 @@ namespace BeldeRio.DBF
 			return dt;
 		}
 
-        private static void CheckFileExists()
+        private static void loadDataSet()
         {
             string query="SELECT * FROM " + DBF_Channel.G_FAVORITES.ToString ();
-             _CheckFileExists(query);
+             _loadDataSet(query);
         }
                 
-        private static void _CheckFileExists(string query)
+        private static void _loadDataSet(string query)
         {
             dsCateg=ClassOpenDBF.GetDataSetFromMDB (query);
         }

@@ -24,7 +24,7 @@ namespace BeldeRio.DBF
                     sql = sql + " ORDER BY ORDERBY";
             }
 
-            CheckFileExists(sql);
+            loadDataSet(sql);
             return dsCateg.Tables[0];
         }
 
@@ -45,15 +45,15 @@ namespace BeldeRio.DBF
             return 0;
         }
 
-        public static bool ChangePather(string id, string newPather)
+        public static bool ChangeParent(string id, string newParent)
         {
             try
             {
                 String sql = "SELECT * FROM " + DBF_Genre.F_Genre.ToString() + " WHERE " + DBF_Genre.ID.ToString() + "=" + int.Parse(id);
-                _CheckFileExists(sql);
+                _loadDataSet(sql);
                 if (dsCateg.Tables[0].Rows.Count > 0)
                 {
-                    dsCateg.Tables[0].Rows[0][DBF_Genre.FK_Type.ToString()] = newPather;
+                    dsCateg.Tables[0].Rows[0][DBF_Genre.FK_Type.ToString()] = newParent;
                     ClassOpenDBF.SaveDataset(dsCateg);
                     return true;
                 }
@@ -69,7 +69,7 @@ namespace BeldeRio.DBF
         {
             String sql = "SELECT * FROM " + DBF_Genre.F_Genre.ToString() + " WHERE " + DBF_Genre.FK_Type.ToString() + "=" + type + " AND " + DBF_Genre.Name.ToString() + "='" + (name ?? "").Replace("'", "''") + "' ORDER BY " + DBF_Genre.Name.ToString();
 
-            CheckFileExists(sql);
+            loadDataSet(sql);
             int r = 0;
             if (dsCateg.Tables[0].Rows.Count > 0)
             {
@@ -86,7 +86,7 @@ namespace BeldeRio.DBF
         {
             String sql = "SELECT TOP 1 * FROM " + DBF_Genre.F_Genre.ToString() + " ORDER BY ID DESC";
 
-            CheckFileExists(sql);
+            loadDataSet(sql);
             int r = 0;
             if (dsCateg.Tables[0].Rows.Count > 0)
             {
@@ -103,7 +103,7 @@ namespace BeldeRio.DBF
         {
             try
             {
-                CheckFileExists();
+                loadDataSet();
                 DataRow row = null;
                 if (isNew)
                 {
@@ -147,7 +147,7 @@ namespace BeldeRio.DBF
             {
                 String sql = "SELECT * FROM " + DBF_Genre.F_Genre.ToString() + " WHERE " + DBF_Genre.ID.ToString() + "=" + int.Parse(id);
 
-                CheckFileExists(sql);
+                loadDataSet(sql);
                 dsCateg.Tables[0].Rows[0].Delete();
                 ClassOpenDBF.SaveDataset(dsCateg);
             }
@@ -159,7 +159,7 @@ namespace BeldeRio.DBF
 
         public static string getGenreName(int id)
         {
-            CheckFileExists();
+            loadDataSet();
             string r = "";
             DataRow[] dr = dsCateg.Tables[0].Select(DBF_Genre.ID.ToString() + "=" + id);
             if (dr.Length > 0)
@@ -172,7 +172,7 @@ namespace BeldeRio.DBF
 
         public static bool getGenreBlockState(int id)
         {
-            CheckFileExists();
+            loadDataSet();
             bool r = false;
             DataRow[] dr = dsCateg.Tables[0].Select(DBF_Genre.ID.ToString() + "=" + id);
             if (dr.Length > 0)
@@ -193,7 +193,7 @@ namespace BeldeRio.DBF
 
         public static string getGenreLink(int id)
         {
-            CheckFileExists();
+            loadDataSet();
             string r = "";
             DataRow[] dr = dsCateg.Tables[0].Select(DBF_Genre.ID.ToString() + "=" + id);
             if (dr.Length > 0)
@@ -206,7 +206,7 @@ namespace BeldeRio.DBF
 
         public static string getAllDataGenre(string id, out string name, out string link, out string icon, out string parentID, out int block)
         {
-            CheckFileExists();
+            loadDataSet();
             name = "";
             link = "";
             parentID = "";
@@ -233,20 +233,20 @@ namespace BeldeRio.DBF
             return name;
         }
 
-        private static void CheckFileExists()
+        private static void loadDataSet()
         {
             String sql = "SELECT * FROM " + DBF_Genre.F_Genre.ToString();
 
-            _CheckFileExists(sql);
+            _loadDataSet(sql);
 
         }
 
-        private static void CheckFileExists(String query)
+        private static void loadDataSet(String query)
         {
-            _CheckFileExists(query);
+            _loadDataSet(query);
         }
 
-        private static void _CheckFileExists(String query)
+        private static void _loadDataSet(String query)
         {
 
             if (Contants.APP_IDIOMA == (int)DBF_Idioma.Spanish)
@@ -265,7 +265,7 @@ namespace BeldeRio.DBF
 
         public static void ReviewDatabase()
         {
-            CheckFileExists();
+            loadDataSet();
             foreach (DataRow dr in dsCateg.Tables[0].Rows)
             {
                 string link = dr[DBF_Genre.cnn.ToString()].ToString() + "";

@@ -18,7 +18,7 @@ namespace BeldeRio.DBF
 
         public static string getSetting(string name, string defaultValue)
         {
-            CheckSettingFileExists();
+            loadSettingDataSet();
             string r = defaultValue;
             try
             {
@@ -37,7 +37,7 @@ namespace BeldeRio.DBF
 
         public static void saveSetting(string name, string valueSetting)
         {
-            CheckSettingFileExists();
+            loadSettingDataSet();
             DataRow[] dr = dsSetting.Tables[0].Select(DBF_Setting.Name + "='" + name + "'");
             DataRow row = null;
             bool isNew = false;
@@ -60,7 +60,7 @@ namespace BeldeRio.DBF
             ClassOpenDBF.SaveDataset(dsSetting);
         }
 
-        private static void CheckSettingFileExists()
+        private static void loadSettingDataSet()
         {
             String sql = "SELECT * FROM " + DBF_Setting.G_Setting.ToString();
             

@@ -2,7 +2,7 @@
  * Static helpers that hand a stream link to a player. checkIfLinkIsWMPType decides from the
  * extension or scheme whether a link suits Windows Media Player. user_CreateASXFile wraps a link
  * in a one-entry ASX version 3 playlist and writes it to Contants.APP_FILE_ASX through writeFile.
- * The starProcess methods launch a command or RealPlayer. readVariableFromLink pulls a
+ * The startProcess methods launch a command or RealPlayer. readVariableFromLink pulls a
  * #name#...#/name# value out of text, and USER_GetURL downloads a page as a string.
  */
 using System;
@@ -20,7 +20,7 @@ namespace BeldeRio.Objects
 			// The tests are case-sensitive and look only at the very end or start of the whole
 			// string, so "clip.WMV" or a link with a query after the extension returns false.
 			if (url.EndsWith(".wmv") || url.EndsWith(".mp3") || url.EndsWith(".asf")
-				|| url.EndsWith(".asx") ||url.EndsWith(".wmv") ||url.EndsWith(".mpg")
+				|| url.EndsWith(".asx") ||url.EndsWith(".mpg")
 				|| url.StartsWith("mms:") || url.StartsWith("ppp:"))
 			{
 				return true;
@@ -32,25 +32,24 @@ namespace BeldeRio.Objects
 		{
 			// Example: variable "title" and data "x#title#News#/title#y" give i1 = 1 + 7 = 8 and
 			// i2 = 12, so Substring(8, 4) returns "News".
-			string Variable = "#"+variable+"#";
-			string startTAG = "#/"+variable+"#";
-			int i1 = data.IndexOf(Variable);
+			string openTag = "#"+variable+"#";
+			string closeTag = "#/"+variable+"#";
+			int i1 = data.IndexOf(openTag);
 			if (i1 > -1)
 			{
-				i1 = i1 + Variable.Length;
+				i1 = i1 + openTag.Length;
 			}
 			else
 			{
 				return "";
 			}
 			// A missing closing tag, or one before the opening tag, returns "" as well.
-			int i2 = data.IndexOf(startTAG);
+			int i2 = data.IndexOf(closeTag);
 			if (i2 < i1)
 			{
 				return "";
 			}
-			string txtNEW = data.Substring(i1,i2 - i1);
-			return txtNEW;
+			return data.Substring(i1,i2 - i1);
 		}
 
 		public CreateASXFile()
@@ -152,13 +151,13 @@ namespace BeldeRio.Objects
 		}
 
 		#endregion
-		public static void starProcessURL(string cmd)
+		public static void startProcessURL(string cmd)
 		{
 			// Process.Start with one string lets the shell open it with its associated handler, so
 			// it accepts a web address as well as a program path.
 			System.Diagnostics.Process.Start(cmd);
 		}
-		public static void starProcessRealPlayer(string url)
+		public static void startProcessRealPlayer(string url)
 		{
 			// Process.Start throws Win32Exception when Windows cannot find realplay.exe.
 			Process.Start("realplay.exe",url);

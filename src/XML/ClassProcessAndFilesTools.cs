@@ -17,14 +17,14 @@ namespace BeldeRio.XML
 		/// <summary>
 		/// Start a process in the default url
 		/// </summary>
-		public static void starProcessURL(string cmd)
+		public static void startProcessURL(string cmd)
 		{
 			System.Diagnostics.Process.Start(cmd);
 		}
 		/// <summary>
 		/// Start a process in Real Player
 		/// </summary>
-		public static void starProcessRealPlayer(string url)
+		public static void startProcessRealPlayer(string url)
 		{
 			// realplay.exe must be found by the process launcher; the URL is passed as its
 			// argument.
