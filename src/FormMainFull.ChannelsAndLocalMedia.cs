@@ -192,19 +192,19 @@ namespace BeldeRio
                     // Without a picture, FK_Type picks the stock image: 0 TV, 1 radio, 2
                     // on-demand, 3 web. Any other value keeps whatever loadLogo set.
                     loadLogo();
-                    if (myChh.FK_Type == 0)
+                    if (myChh.FK_Type == (int)ChannelType.tv)
                     {
                         pictureBoxFolderPicture.Image = this.panelTvPicture.BackgroundImage;
                     }
-                    if (myChh.FK_Type == 1)
+                    if (myChh.FK_Type == (int)ChannelType.radio)
                     {
                         pictureBoxFolderPicture.Image = this.panelRadioPicture.BackgroundImage;
                     }
-                    if (myChh.FK_Type == 2)
+                    if (myChh.FK_Type == (int)ChannelType.onDeman)
                     {
                         pictureBoxFolderPicture.Image = this.panelOndemandPicture.BackgroundImage;
                     }
-                    if (myChh.FK_Type == 3)
+                    if (myChh.FK_Type == (int)ChannelType.Web)
                     {
                         pictureBoxFolderPicture.Image = this.panelWebPicture.BackgroundImage;
                     }
@@ -694,7 +694,6 @@ namespace BeldeRio
             
             this.labelListFilesMenu_Properties.Enabled = true;
             this.labelListFilesMenu_SendUno.Enabled = true;
-            this.labelListFilesMenu_Properties.Enabled = true;
                
         }
 

@@ -35,7 +35,6 @@ namespace BeldeRio
 		}
 		private void minimize() {
 			isMaximize = false;
-			Rectangle r = Screen.PrimaryScreen.WorkingArea;
 			formState = 1;
 			this.labelTitleMenu_Maximize.Image =this.labelTitleMenu_pictureMaximize.Image;
 			// Values of -1 or less are treated as "no saved position", and the current Top or Left
@@ -76,13 +75,13 @@ namespace BeldeRio
 		private void labelTitleBigMouseEnter(object sender, System.EventArgs e) {
 			// The button of the screen being shown keeps its ON image, so hovering over it or
 			// leaving it does not change the image.
-			if((int)myActualScreen == (int)ScreenSelected.Player && ((Label)sender).Name == "labelTitleMenu_Player") return;
+			if(myActualScreen == ScreenSelected.Player && ((Label)sender).Name == "labelTitleMenu_Player") return;
 			if(myActualScreen == ScreenSelected.MediaGuide && ((Label)sender).Name == "labelTitleMenu_Media") return;
 			if(myActualScreen == ScreenSelected.LocalMedia && ((Label)sender).Name == "labelTitleMenu_local") return;
 			((Label)sender).Image = labelTitleMenu_pictureBotonOFF.Image;
 		}
 		private void labelTitleMenuBigMouseLeave(object sender, System.EventArgs e) {
-			if((int)myActualScreen == (int)ScreenSelected.Player && ((Label)sender).Name == "labelTitleMenu_Player") return;
+			if(myActualScreen == ScreenSelected.Player && ((Label)sender).Name == "labelTitleMenu_Player") return;
 			if(myActualScreen == ScreenSelected.MediaGuide && ((Label)sender).Name == "labelTitleMenu_Media") return;
 			if(myActualScreen == ScreenSelected.LocalMedia && ((Label)sender).Name == "labelTitleMenu_local") return;
 			((Label)sender).Image = this.labelTitleMenu_pictureBotonNone.Image;
@@ -191,8 +190,6 @@ namespace BeldeRio
 				// x=30 shifts the form 20 pixels to the right.
 				int x = m_control.Left + e.X - startx;
 				int y = m_control.Top  + e.Y - starty;
-				int w = m_control.Width;
-				int h = m_control.Height;
 				m_control.Left = x; 
 				m_control.Top  = y;
 			}
@@ -270,11 +267,11 @@ namespace BeldeRio
 			try {
 
 				string url    = e.uRL.ToString();
-				string tmp3 = e.uRL.ToString();
+				string extension = e.uRL.ToString();
 				// This takes the last four characters in lower case, used to check the file
 				// extension. For example, ".../clip.WMV" gives ".wmv".
-				tmp3  = tmp3.Substring(tmp3.Length-4,4);
-				tmp3  = tmp3.ToLower();
+				extension  = extension.Substring(extension.Length-4,4);
+				extension  = extension.ToLower();
 
 				if(url.IndexOf("videosFree_needbuy.htm") > -1) {
 					// Opening this page loads the channel information from a fixed XML file.
@@ -296,18 +293,18 @@ namespace BeldeRio
 					e.cancel = true;
 					axWebBrowser1.Navigate(url);
 				}
-				string tmpPlay  = "";
+				string scheme  = "";
 				// This holds the scheme prefix, "mms:" or "ppp:". Addresses of three characters or
 				// fewer leave it empty.
 				if(url.Length > 3)
-					tmpPlay = url.Substring(0,4);
+					scheme = url.Substring(0,4);
 
 				// Any stream address or media extension is taken away from the browser and played
 				// in the media player.
-				if(url.IndexOf("videos.php?id=",0) > 0   || tmp3 == ".wmv" ||  
-					tmp3 == ".mp3" ||  tmp3 == ".asf"     ||  tmp3 == ".asx" ||   tmp3 == ".wmv" ||  
-					tmp3 == ".mpg" ||  tmpPlay == "mms:"  ||  tmpPlay == "ppp:"){
-					if(tmpPlay == "ppp:")
+				if(url.IndexOf("videos.php?id=",0) > 0   || extension == ".wmv" ||  
+					extension == ".mp3" ||  extension == ".asf"     ||  extension == ".asx" ||  
+					extension == ".mpg" ||  scheme == "mms:"  ||  scheme == "ppp:"){
+					if(scheme == "ppp:")
 						url = url.Replace("ppp:","");
 					e.cancel = true;
 					// The screen switches to the player before the URL is set, so playback starts
@@ -362,12 +359,12 @@ namespace BeldeRio
 		private void treeViewExplorer_DoubleClick(object sender, System.EventArgs e)
 		{
 			if(treeViewExplorer.SelectedNode != null && treeViewExplorer.SelectedNode.Tag != null) {
-				string tmpStr = treeViewExplorer.SelectedNode.Tag.ToString();
+				string tag = treeViewExplorer.SelectedNode.Tag.ToString();
 				// Node tags that start with "PLAY:" or "PLAYFAVORITE" can be played. Other nodes
 				// do nothing on double-click.
-				if(tmpStr.Length > 4 && tmpStr.Substring(0,5) == "PLAY:") {
+				if(tag.Length > 4 && tag.Substring(0,5) == "PLAY:") {
 					labelControlPlay_Click(null,null);
-				} else if(tmpStr.Length > 12 && tmpStr.Substring(0,12) == "PLAYFAVORITE") {
+				} else if(tag.Length > 12 && tag.Substring(0,12) == "PLAYFAVORITE") {
 					labelControlPlay_Click(null,null);
 				}
 			}
@@ -388,13 +385,13 @@ namespace BeldeRio
 				// while it has none, so selecting it again does not add duplicates.
 				if(e.Node.Tag != null && e.Node.Nodes.Count == 0 ) {
 					if(e.Node.Tag.ToString().Length > 16 && e.Node.Tag.ToString().Substring(0,17) == "LOAD:GENRE:MOVIES") {
-						int x = BeldeRio.DBF.ClassWORKGenre.getGenreID("Movies",2);
-						BeldeRio.Objects.ClassLoadTreeView.loadChannelsByGenre(e.Node,x);
+						int genreId = BeldeRio.DBF.ClassWORKGenre.getGenreID("Movies",(int)GenreType.TvAndRadio);
+						BeldeRio.Objects.ClassLoadTreeView.loadChannelsByGenre(e.Node,genreId);
 						return;
 					}
 					if(e.Node.Tag.ToString().Length > 16 && e.Node.Tag.ToString().Substring(0,17) == "LOAD:GENRE:SPORTS") {
-						int x = BeldeRio.DBF.ClassWORKGenre.getGenreID("Sport",2);
-						BeldeRio.Objects.ClassLoadTreeView.loadChannelsByGenre(e.Node,x);
+						int genreId = BeldeRio.DBF.ClassWORKGenre.getGenreID("Sport",(int)GenreType.TvAndRadio);
+						BeldeRio.Objects.ClassLoadTreeView.loadChannelsByGenre(e.Node,genreId);
 						return;
 					}
 					if(e.Node.Tag.ToString().Length > 9 && e.Node.Tag.ToString().Substring(0,10) == "LOAD:GAMES") {
@@ -405,24 +402,24 @@ namespace BeldeRio
 
 				if(e.Node.Parent != null && e.Node.Parent.Tag != null && e.Node.Tag != null) {
 				
-					string tmpStr = e.Node.Tag.ToString();
-					if(tmpStr.Length > 4 && tmpStr.Substring(0,5) == "PLAY:") {
+					string tag = e.Node.Tag.ToString();
+					if(tag.Length > 4 && tag.Substring(0,5) == "PLAY:") {
 						// The text after "PLAY:" is the channel id. For example, "PLAY:42" gives
 						// 42. A tag that is not a number throws here, and the error dialog shows
 						// it.
-						int x = Int32.Parse(tmpStr.Substring(5,tmpStr.Length-5));
-						ClassChannelEntity myChh = BeldeRio.DBF.ClassWORKChannel.getChannel(x);
+						int channelId = Int32.Parse(tag.Substring(5,tag.Length-5));
+						ClassChannelEntity myChh = BeldeRio.DBF.ClassWORKChannel.getChannel(channelId);
 						if(checkIfFreeEdition(myChh)) {
 							if(myChh.urlPlay.IndexOf("www.talridor.com") > -1 && myChh.urlPicture.Equals("")) 
 								myChh.urlPicture = BeldeRio.LocalMedia.ClassFilesTools.calculateInfoPictureUrl(myChh.urlPlay);
 							setChannelInfo(myChh);
 							checkIfWeb(myChh);
 						}
-					}else if(tmpStr.Length > 12 && tmpStr.Substring(0,12) == "PLAYFAVORITE") {
+					}else if(tag.Length > 12 && tag.Substring(0,12) == "PLAYFAVORITE") {
 						// A favourite tag has one character after "PLAYFAVORITE" before the id.
 						// For example, "PLAYFAVORITE:7" gives 7.
-						int x = Int32.Parse(tmpStr.Substring(13,tmpStr.Length-13));
-						ClassChannelEntity myChh = BeldeRio.DBF.ClassWORKFavorites.getChannel(x);
+						int favoriteId = Int32.Parse(tag.Substring(13,tag.Length-13));
+						ClassChannelEntity myChh = BeldeRio.DBF.ClassWORKFavorites.getChannel(favoriteId);
 						if(checkIfFreeEdition(myChh)) {
 							if(myChh.urlPlay.IndexOf("www.talridor.com") > -1 && myChh.urlPicture.Equals("")) 
 							    myChh.urlPicture = BeldeRio.LocalMedia.ClassFilesTools.calculateInfoPictureUrl(myChh.urlPlay);
@@ -434,18 +431,18 @@ namespace BeldeRio
 					}else if(e.Node.Nodes.Count == 0)  {
 						// The parent's tag decides which loader runs. The node's own tag is the
 						// numeric id passed to it.
-						string tmpParent = e.Node.Parent.Tag.ToString();
-						if(tmpParent == "LOAD:" + BeldeRio.XML.Contants.TABLE_ONDEMAND_NAME || e.Node.Parent.Text == "Free Music") {
-							int x = Int32.Parse(e.Node.Tag.ToString());
-							BeldeRio.Objects.ClassLoadTreeView.loadOnDemandChannelsToGenre(e.Node,x);
+						string parentTag = e.Node.Parent.Tag.ToString();
+						if(parentTag == "LOAD:" + BeldeRio.XML.Contants.TABLE_ONDEMAND_NAME || e.Node.Parent.Text == "Free Music") {
+							int genreId = Int32.Parse(e.Node.Tag.ToString());
+							BeldeRio.Objects.ClassLoadTreeView.loadOnDemandChannelsToGenre(e.Node,genreId);
 						}
-						if(tmpParent == "LOAD:" + BeldeRio.XML.Contants.TABLE_TV_NAME) {
-							int x = Int32.Parse(e.Node.Tag.ToString());
-							BeldeRio.Objects.ClassLoadTreeView.loadChannelsFromCountry(e.Node,x);
+						if(parentTag == "LOAD:" + BeldeRio.XML.Contants.TABLE_TV_NAME) {
+							int countryId = Int32.Parse(e.Node.Tag.ToString());
+							BeldeRio.Objects.ClassLoadTreeView.loadChannelsFromCountry(e.Node,countryId);
 						}
-						if(tmpParent == "LOAD:GENRE") {
-							int x = Int32.Parse(e.Node.Tag.ToString());
-							BeldeRio.Objects.ClassLoadTreeView.loadChannelsByGenre(e.Node,x);
+						if(parentTag == "LOAD:GENRE") {
+							int genreId = Int32.Parse(e.Node.Tag.ToString());
+							BeldeRio.Objects.ClassLoadTreeView.loadChannelsByGenre(e.Node,genreId);
 						}
 					}
 				}
@@ -458,7 +455,7 @@ namespace BeldeRio
 		private void checkIfWeb(ClassChannelEntity myChh) {
 			try {
 				//Web No Local
-				if( myChh.FK_Type == 4 || myChh.FK_Type == 3) {
+				if( myChh.FK_Type == (int)ChannelType.Game || myChh.FK_Type == (int)ChannelType.Web) {
 					// Depending on the option, the page opens in an external browser or in the
 					// built-in guide.
 					if(BeldeRio.XML.Contants.APP_SETTING_ONCLICKINWEBNEWWINDOWS) {
@@ -669,10 +666,10 @@ namespace BeldeRio
 				if(labelControlPlay.Tag == null || labelControlPlay.Tag.ToString() == "") return;
 				myTag = labelControlPlay.Tag.ToString();
 			
-				string tmpCue = this.labelStatusDescription.Text;
+				string description = this.labelStatusDescription.Text;
 				// A description that starts with "IN SITE" means the stream plays only on its own
 				// site, so the address is opened externally.
-				if(tmpCue.Length >6 && tmpCue.Substring(0,7).Equals("IN SITE")) {
+				if(description.Length >6 && description.Substring(0,7).Equals("IN SITE")) {
                     BeldeRio.XML.ClassProcessAndFilesTools.startProcessURL(myTag);
 					return;
 				}
@@ -727,8 +724,8 @@ namespace BeldeRio
 				if(labelStatusName.Tag == null) return;
 				// labelStatusName.Tag holds the id of the channel shown. Empty fields are filled
 				// from what is on screen before saving.
-				int x = Int32.Parse( labelStatusName.Tag.ToString() );
-				ClassChannelEntity myChh = BeldeRio.DBF.ClassWORKChannel.getChannel(x);
+				int channelId = Int32.Parse( labelStatusName.Tag.ToString() );
+				ClassChannelEntity myChh = BeldeRio.DBF.ClassWORKChannel.getChannel(channelId);
                 if(myChh.Name.Equals("")) {
                     myChh.Name = labelStatusName.Text;
                 }
@@ -810,16 +807,16 @@ namespace BeldeRio
 		private void labelStatusWeb_Click(object sender, System.EventArgs e)
 		{
 			try {
-				string tmpStr = "";
+				string link = "";
 				if(labelStatusWeb.Tag != null) {
-					tmpStr = labelStatusWeb.Tag.ToString();
+					link = labelStatusWeb.Tag.ToString();
 					// A setting of 1 opens the link in an external browser. Any other value,
 					// including the default "0", uses the built-in browser.
-					int x = Int32.Parse(BeldeRio.DBF.ClassWORKSetting.getSetting(BeldeRio.DBF.setting_keys.OpenWebInNewWindows.ToString(),"0"));
-					if(x == 1)
-                        BeldeRio.XML.ClassProcessAndFilesTools.startProcessURL(tmpStr);
+					int openWebInNewWindows = Int32.Parse(BeldeRio.DBF.ClassWORKSetting.getSetting(BeldeRio.DBF.setting_keys.OpenWebInNewWindows.ToString(),"0"));
+					if(openWebInNewWindows == 1)
+                        BeldeRio.XML.ClassProcessAndFilesTools.startProcessURL(link);
 					else
-						navigateToUrl(tmpStr);
+						navigateToUrl(link);
 				}
 			}catch(Exception ex) {
 				catchError(ex);

@@ -404,12 +404,11 @@ namespace BeldeRio
                 }
 
                 // muestro el volumen del programa en la barra
-                int i = axWindowsMediaPlayer1.settings.volume;
 
                 // The Windows Media Player volume runs from 0 to 100 and is used one-to-one as
                 // pixels. For example, a volume of 65 gives a bar 65 pixels wide, and a volume of
                 // 0 gives an invisible bar.
-                labelVolumenPosition.Width = i;
+                labelVolumenPosition.Width = axWindowsMediaPlayer1.settings.volume;
 
 
                 // cargo el slogan en el player principal
