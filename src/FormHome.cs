@@ -653,8 +653,6 @@ namespace BeldeRio
 				// Left 100, a grab at x 50 and the mouse now at x 70, Left becomes 120.
 				int x = m_control.Left + e.X - startx;
 				int y = m_control.Top + e.Y - starty;
-				int w = m_control.Width;
-				int h = m_control.Height;
 				m_control.Left = x;
 				m_control.Top = y;
 			}
@@ -868,9 +866,6 @@ namespace BeldeRio
 
 		private void treeViewExplorer_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
 		{
-			System.Windows.Forms.TreeView selectedTreeview = 
-				(System.Windows.Forms.TreeView)sender;
-
 			// Get the TreeView.
 			TreeView tree = (TreeView)sender;
 
@@ -880,7 +875,7 @@ namespace BeldeRio
 
 			// Retrieve the node at the drop location.
 			TreeNode targetNode = 
-				selectedTreeview.GetNodeAt(targetPoint);
+				tree.GetNodeAt(targetPoint);
 			//------
 			if(targetNode != null && fromTreeView)
 			{

@@ -20,7 +20,7 @@ namespace BeldeRio.DBF
             {
                 OleDbDataAdapter adapter;
                 adapters.TryGetValue(ds, out adapter);
-                adapter.Update(ds, ds.Tables[0].TableName.ToString());
+                adapter.Update(ds, ds.Tables[0].TableName);
                 ds.AcceptChanges();
                 ds = new DataSet();
                 adapter.Fill(ds, sDataBase);

@@ -381,7 +381,6 @@ namespace BeldeRio.DBF
 
         public static int getChannelIdFromName(string name,int type)
         {
-            BeldeRio.Objects.ClassChannelEntity chh=new Objects.ClassChannelEntity ();
             // Quotes are doubled for the SQL literal. A null name throws here.
             name = name.Replace("'","''");
             string query="SELECT * FROM " + DBF_Channel.G_CHANNEL.ToString()
@@ -404,7 +403,7 @@ namespace BeldeRio.DBF
         /// </summary>
         public static void saveArrayTVToCountry(ArrayList myArray,string country)
         {
-            int type=0;
+            int type=(int)ChannelType.tv;
             // country must be numeric. int.Parse throws otherwise, before any change is made.
             string query="SELECT * FROM " + DBF_Channel.G_CHANNEL.ToString()+ " WHERE  "+ DBF_Channel.FK_Country.ToString() +" = "+ int.Parse(country) + " AND "+ DBF_Channel.FK_Type.ToString() +" = "+ type;
             loadDataSet(query);
@@ -423,7 +422,7 @@ namespace BeldeRio.DBF
                 {
                     chh=(Objects.ClassChannelEntity) myArray[cont];
                     cont++;
-                    rw[DBF_Channel.FK_State.ToString() ]=0;
+                    rw[DBF_Channel.FK_State.ToString() ]=(int)ChannelState.ok;
                     rw[DBF_Channel.Name.ToString()]=chh.Name;
                     rw[DBF_Channel.resume.ToString()]=chh.resume;
                     rw[DBF_Channel.urlPlay.ToString()]=Cryptography.CryptionXML.Encrypt ( chh.urlPlay );
@@ -433,7 +432,7 @@ namespace BeldeRio.DBF
                 }
                 else
                 {
-                    rw[DBF_Channel.FK_State.ToString() ]=1;
+                    rw[DBF_Channel.FK_State.ToString() ]=(int)ChannelState.revied;
                 }
             }
             
@@ -447,7 +446,7 @@ namespace BeldeRio.DBF
                     chh=(Objects.ClassChannelEntity) myArray[cont];
                     DataRow rw=dsCateg.Tables[0].NewRow ();
                     rw[DBF_Channel.ID.ToString()]=nextID++;
-                    rw[DBF_Channel.FK_State.ToString() ]=0;
+                    rw[DBF_Channel.FK_State.ToString() ]=(int)ChannelState.ok;
                     rw[DBF_Channel.FK_Genre.ToString()]=chh.FK_Genre ;
                     rw[DBF_Channel.FK_Country.ToString()]=country ;
                     rw[DBF_Channel.FK_Type.ToString()]=type ;    

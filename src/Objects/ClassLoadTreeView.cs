@@ -165,8 +165,7 @@ namespace BeldeRio.Objects
 					TreeNode n = new TreeNode();
 					string name = dr["NAME"].ToString();
 					string code = dr["ID"].ToString();
-					string cnn = dr["cnn"].ToString();
-					string icon = dr["icon"].ToString()+"";
+					string icon = dr["icon"].ToString();
 					// An empty icon column falls back to image 0, while a value that is not a
 					// number makes int.Parse throw.
 					if (icon.Equals(""))

@@ -19,11 +19,10 @@ namespace BeldeRio.Objects
 
 		public void checkAndRegistreFiles( string allExten )
 			{
-			string chaine = allExten;
 			string[] valeurs;
-			char[] spearators = {','};
+			char[] separators = {','};
 			/* spliter la chaine en plusieurs mot */
-			valeurs = chaine.Split( spearators );
+			valeurs = allExten.Split( separators );
 			// Items are not trimmed, so "a, b" passes " b" with its leading space.
 			foreach( string listItem in valeurs )
 				{

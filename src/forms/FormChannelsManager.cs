@@ -354,7 +354,7 @@ namespace BeldeRio.forms
 					objetoOnline.UrlSchedule="";
 					objetoOnline.UrlWeb=urlShedule;
 					objetoOnline.Ver=10;
-					objetoOnline.FK_State=0;  //OK, imported from TXT          
+					objetoOnline.FK_State=(int)ChannelState.ok;  //imported from TXT          
 					objetoOnline.FK_Genre = gen;
 					objetoOnline.FK_Country=country;
 					canales.Add(objetoOnline);										
@@ -399,7 +399,7 @@ namespace BeldeRio.forms
 					objetoOnline.UrlSchedule="";
 					objetoOnline.UrlWeb=urlShedule;
 					objetoOnline.Ver=10;
-					objetoOnline.FK_State=0;  //OK, imported from TXT          
+					objetoOnline.FK_State=(int)ChannelState.ok;  //imported from TXT          
 					objetoOnline.FK_Genre = gen;
 					objetoOnline.FK_Country=country;
 					ClassWORKChannel.saveToDBF(objetoOnline,true);
@@ -485,7 +485,7 @@ namespace BeldeRio.forms
 					objetoOnline.UrlSchedule="";
 					objetoOnline.UrlWeb=urlShedule;
 					objetoOnline.Ver=10;
-					objetoOnline.FK_State=0;  //OK, imported from TXT          
+					objetoOnline.FK_State=(int)ChannelState.ok;  //imported from TXT          
 					objetoOnline.FK_Genre = gen;
 					objetoOnline.FK_Country=country;
 					ClassWORKChannel.saveToDBF(objetoOnline,true);
