@@ -940,15 +940,15 @@ namespace BeldeRio
 				if (f.ShowDialog(this) == DialogResult.OK)
 				{
 					//------------
-					string typeid = treeViewExplorer.SelectedNode.Tag.ToString();
+					string parentID = treeViewExplorer.SelectedNode.Tag.ToString();
 					int id = 0;
 					string name = f.user_Name.Trim();
-					string folder = f.user_Folder.Trim();
+					string link = f.user_Folder.Trim();
 					string icon = f.user_Icon.Trim();
 					int pass = f.user_Password;
 					//------------
 					//========== ADICIONA el Item al arbol
-					id = ClassWORKGenre.saveToDBF(id, name, folder, icon, typeid,pass,true);
+					id = ClassWORKGenre.saveToDBF(id, name, link, icon, parentID,pass,true);
 					//------
 					TreeNode node = new TreeNode();
 					node.Text = name; 
@@ -997,29 +997,29 @@ namespace BeldeRio
 				string id = treeViewExplorer.SelectedNode.Tag.ToString();
 				FormCatalog f = new FormCatalog();
 				//-------getting Data for Form
-				string link = "";
+				string parentID = "";
 				string name = "";
-				string folder = "";
+				string link = "";
 				string icon = "";
 				int  pass = 0;
 				// The current values are read from the store through out parameters so the dialog
-				// opens already filled in. The stored link is passed back unchanged on save.
-				ClassWORKGenre.getAllDataGenre(id, out name, out folder, out icon, out link, out pass);
+				// opens already filled in. The stored parent is passed back unchanged on save.
+				ClassWORKGenre.getAllDataGenre(id, out name, out link, out icon, out parentID, out pass);
 				//-----
 				f.user_Name = name;
-				f.user_Folder = folder;
+				f.user_Folder = link;
 				f.user_Icon = icon;
 				f.user_Password = pass;
 				//-------
 				if (f.ShowDialog(this) == DialogResult.OK)
 				{
 					name = f.user_Name.Trim();
-					folder = f.user_Folder.Trim();
+					link = f.user_Folder.Trim();
 					icon = f.user_Icon.Trim();
 					pass = f.user_Password;
 					//----------
 					//Save && Assign
-					ClassWORKGenre.saveToDBF(int.Parse(id), name, folder, icon, link, pass, false);
+					ClassWORKGenre.saveToDBF(int.Parse(id), name, link, icon, parentID, pass, false);
 					//---------
 					treeViewExplorer.SelectedNode.Text = name;
 					//-----

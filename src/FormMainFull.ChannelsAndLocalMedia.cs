@@ -899,14 +899,14 @@ namespace BeldeRio
                     string title = dia.user_name;
                     // The paths are stored in the list's current order, which becomes the saved
                     // playlist's order.
-                    string[] ff = new string[listViewPlayList.Items.Count];
+                    string[] paths = new string[listViewPlayList.Items.Count];
                     int indice = 0;
                     foreach (ListViewItem myItem in listViewPlayList.Items)
                     {
-                        ff[indice] = myItem.Tag.ToString();
+                        paths[indice] = myItem.Tag.ToString();
                         indice++;
                     }
-                    ClassPlayList.addPlayList(title, ff);
+                    ClassPlayList.addPlayList(title, paths);
                     MessageBox.Show("Saved OK");
                     // The tree is rebuilt so the new playlist appears under its root at once.
                     loadLocalMedia();
@@ -1046,11 +1046,11 @@ namespace BeldeRio
 
                         // The bar width scales with the position: a 300-pixel track at 60 s of a
                         // 240 s item gives 300 * 60 / 240 = 75 pixels.
-                        double displaM = ancho * pos / duration;
+                        double progressWidth = ancho * pos / duration;
 
                         panelDesplazamiento.Visible = true;
 
-                        this.panelDesplazamiento.Width = System.Convert.ToInt32(displaM);
+                        this.panelDesplazamiento.Width = System.Convert.ToInt32(progressWidth);
 
                     }
                 }

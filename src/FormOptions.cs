@@ -274,7 +274,7 @@ namespace BeldeRio
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Options";
-            this.Load += new System.EventHandler(this.FormItem_Load);
+            this.Load += new System.EventHandler(this.FormOptions_Load);
             this.panelBack.ResumeLayout(false);
             this.ResumeLayout(false);
 
@@ -285,7 +285,7 @@ namespace BeldeRio
 		/// Combo index 0 is English, 1 Spanish and 2 Romania, matching the item order in
 		/// InitializeComponent; if APP_IDIOMA matches none of them, SelectedIndex stays -1.
 		/// </summary>
-		private void FormItem_Load(object sender, System.EventArgs e)
+		private void FormOptions_Load(object sender, System.EventArgs e)
 		{
 			if(XML.Contants.APP_IDIOMA==(int)DBF_Idioma.Spanish)
 			{
@@ -371,7 +371,7 @@ namespace BeldeRio
 
             // Stored as typed; Reset shows the expected form, semicolon-separated wildcard
             // patterns.
-            DBF.ClassWORKSetting.saveSetting(DBF.setting_keys.Filtres.ToString(), textBoxFiltres.Text.ToString());
+            DBF.ClassWORKSetting.saveSetting(DBF.setting_keys.Filtres.ToString(), textBoxFiltres.Text);
 
             // Called last, after every value has been written.
             ClassMain.loadAllSetting();

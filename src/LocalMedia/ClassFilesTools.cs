@@ -9,7 +9,7 @@ namespace BeldeRio.LocalMedia
 	public class ClassFilesTools
 	{
 		public static string APP_FILES_EXTENSIONS_PICTURES=".jpg;.png;.gif;.bmp;.ico";
-        public static string APP_FILES_WMF_EXTENSIONS_PICTURES = ".avi;.wmv;.mp3;.asx;.asf;.mpg;.wma";
+        public static string APP_FILES_WMF_EXTENSIONS = ".avi;.wmv;.mp3;.asx;.asf;.mpg;.wma";
 
 		public ClassFilesTools()
 		{
@@ -27,7 +27,6 @@ namespace BeldeRio.LocalMedia
                 BeldeRio.Objects.ClassChannelEntity chanel = new BeldeRio.Objects.ClassChannelEntity();
                 if (url.LastIndexOf("/") > -1)
                 {
-                    string filename = url.Substring(url.LastIndexOf("/") + 1, url.Length - url.LastIndexOf("/") - 1);
                     chanel = BeldeRio.XML.ClassReadXMLStreamingInfo.readXmlFileInfo(url);
                 }
                 return chanel.urlPicture;
@@ -154,7 +153,7 @@ namespace BeldeRio.LocalMedia
             fileName = fileName.ToLower();
 
             FileInfo info = new FileInfo(fileName);
-            if ((";" + APP_FILES_WMF_EXTENSIONS_PICTURES + ";").IndexOf(";" + info.Extension.ToLower() + ";") > -1)
+            if ((";" + APP_FILES_WMF_EXTENSIONS + ";").IndexOf(";" + info.Extension.ToLower() + ";") > -1)
             {
                 br = true;
             }

@@ -109,8 +109,8 @@ namespace BeldeRio.LocalMedia
 				foreach(DirectoryInfo d in dirs)
 				{
 					TreeNode node=new TreeNode();
-					node.Text=d.Name.ToString();
-					node.Tag="-1#" + d.FullName.ToString();
+					node.Text=d.Name;
+					node.Tag="-1#" + d.FullName;
 					
 					node.ImageIndex=6;
 					node.SelectedImageIndex=7;

@@ -38,10 +38,10 @@ namespace BeldeRio.XML
 				// Each child gets the tag SAVEDPLAYLIST: plus the playlist id, e.g.
 				// SAVEDPLAYLIST:3 for id 3; with no saved playlists the root is returned with no
 				// children.
-				TreeNode tn=new TreeNode();			
-				tn.Text="Saved Play List";
-				tn.ImageIndex=4;
-				tn.SelectedImageIndex=4;
+				TreeNode rootNode=new TreeNode();			
+				rootNode.Text="Saved Play List";
+				rootNode.ImageIndex=4;
+				rootNode.SelectedImageIndex=4;
 
 				DataTable dt=GetAllPlayLists();
 				
@@ -49,14 +49,14 @@ namespace BeldeRio.XML
 				{
 					string id=dr["ID"].ToString();
 					string nodeName=dr["NAME"].ToString();
-					TreeNode tnc=new TreeNode();
-					tnc.Text=nodeName;
-					tnc.Tag="SAVEDPLAYLIST:"+id;
-					tnc.ImageIndex=0;
-					tnc.SelectedImageIndex=1;
-					tn.Nodes.Add(tnc);
+					TreeNode playListNode=new TreeNode();
+					playListNode.Text=nodeName;
+					playListNode.Tag="SAVEDPLAYLIST:"+id;
+					playListNode.ImageIndex=0;
+					playListNode.SelectedImageIndex=1;
+					rootNode.Nodes.Add(playListNode);
 				}			
-				return tn;
+				return rootNode;
 			}
 			catch(Exception e)
 			{
@@ -393,9 +393,7 @@ namespace BeldeRio.XML
 		{
 			DataSet ds;
 			int id;
-			string v;
 			int val;
-			string result;
 			try
 			{
 				// Reads the saved file, not a caller's DataSet, and returns one more than the
@@ -406,16 +404,14 @@ namespace BeldeRio.XML
 				id=1;
 				foreach(DataRow dr in ds.Tables[table].Rows)
 				{
-					v=dr[tablePlayList.id.ToString()].ToString();
-					val=int.Parse(v);
+					val=int.Parse(dr[tablePlayList.id.ToString()].ToString());
 					if(val>id)
 					{
 						id=val;
 					}
 				}
 				id++;
-				result=id.ToString();
-				return result;
+				return id.ToString();
 			}
 			catch
 			{

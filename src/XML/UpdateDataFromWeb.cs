@@ -37,7 +37,7 @@ namespace BeldeRio.XML
                 StrFiles += "\t<td width='100%' colspan='2'>" + Environment.NewLine;
                 StrFiles += "\t<font color='#000080' face='Trebuchet MS' size='2'><b>" + countryName + "</b></font></td>" + Environment.NewLine;
                 StrFiles += "</tr>" + Environment.NewLine;
-                DataTable dtChannels = DBF.ClassWORKChannel.loadChannelsFromCountry (IDCountry,0);
+                DataTable dtChannels = DBF.ClassWORKChannel.loadChannelsFromCountry (IDCountry,(int)ChannelType.tv);
 
                 String stationName = "";
                 foreach (DataRow drC in dtChannels.Rows)
@@ -50,7 +50,7 @@ namespace BeldeRio.XML
                 StrFiles += "    <td width='91%'><font face='Trebuchet MS' size='2'><b>" + stationName + "</b></font></td>" + Environment.NewLine;
                 StrFiles += "</tr>" + Environment.NewLine;
                 
-                dtChannels = DBF.ClassWORKChannel.loadChannelsFromCountry(IDCountry, 1);
+                dtChannels = DBF.ClassWORKChannel.loadChannelsFromCountry(IDCountry, (int)ChannelType.radio);
 
                 stationName = "";
                 foreach (DataRow drC in dtChannels.Rows)
@@ -63,7 +63,7 @@ namespace BeldeRio.XML
                 StrFiles += "    <td width='91%'><font face='Trebuchet MS' size='2'><b>" + stationName + "</b></font></td>" + Environment.NewLine;
                 StrFiles += "</tr>" + Environment.NewLine;
                                 
-                dtChannels = DBF.ClassWORKChannel.loadChannelsFromCountry(IDCountry, 3);
+                dtChannels = DBF.ClassWORKChannel.loadChannelsFromCountry(IDCountry, (int)ChannelType.Web);
 
                 stationName = "";
                 foreach (DataRow drC in dtChannels.Rows)
@@ -87,7 +87,7 @@ namespace BeldeRio.XML
 
         public static void createFiles()
         {
-            _createFiles(APP_LOCAL_FILE_NAME_TV, 0);
+            _createFiles(APP_LOCAL_FILE_NAME_TV, (int)ChannelType.tv);
         }
 
         private static void _createFiles (String localFile , int type)
@@ -141,11 +141,11 @@ namespace BeldeRio.XML
             {
                 String localFileSource = "";
 
-                if (type == 0) { localFileSource = APP_ONLINE_FILE_NAME_TV;}                    
-                if (type == 1) { localFileSource = APP_ONLINE_FILE_NAME_RADIO;}
-                if (type == 2) { localFileSource = APP_ONLINE_FILE_NAME_ONDEMAND;}
-                if (type == 3) { localFileSource = APP_ONLINE_FILE_NAME_WEBS;}
-                if (type == 4) { localFileSource = APP_ONLINE_FILE_NAME_GAMES; }
+                if (type == (int)ChannelType.tv) { localFileSource = APP_ONLINE_FILE_NAME_TV;}                    
+                if (type == (int)ChannelType.radio) { localFileSource = APP_ONLINE_FILE_NAME_RADIO;}
+                if (type == (int)ChannelType.onDeman) { localFileSource = APP_ONLINE_FILE_NAME_ONDEMAND;}
+                if (type == (int)ChannelType.Web) { localFileSource = APP_ONLINE_FILE_NAME_WEBS;}
+                if (type == (int)ChannelType.Game) { localFileSource = APP_ONLINE_FILE_NAME_GAMES; }
 
                 DataSet myData = new DataSet();
                 XmlReaderSettings settings = new XmlReaderSettings();

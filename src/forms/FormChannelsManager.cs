@@ -274,15 +274,15 @@ namespace BeldeRio.forms
 			{
 				if (this.radioButtonTv.Checked)				
 				{
-					this.deleteCountry(0);			
+					this.deleteCountry((int)ChannelType.tv);			
 				}
 				if (this.radioButtonRadio.Checked)				
 				{
-					this.deleteCountry(1);			
+					this.deleteCountry((int)ChannelType.radio);			
 				}
 				if (this.radioButtonNp.Checked)				
 				{
-					this.deleteCountry(3);			
+					this.deleteCountry((int)ChannelType.Web);			
 				}
 				if (!this.radioButtonTv.Checked && !this.radioButtonRadio.Checked && !this.radioButtonNp.Checked)
 				{
@@ -340,7 +340,7 @@ namespace BeldeRio.forms
 					}
 					ClassChannelEntity objetoOnline = new ClassChannelEntity();
 					objetoOnline.Name=nameCh;
-					objetoOnline.FK_Type=0;
+					objetoOnline.FK_Type=(int)ChannelType.tv;
 					string kw = "";
 					// Keywords are fetched only for web URLs longer than 8 characters. Otherwise
 					// kw stays empty and resume ends with a trailing space.
@@ -393,7 +393,7 @@ namespace BeldeRio.forms
 					gen = 34;
 					ClassChannelEntity objetoOnline = new ClassChannelEntity();
 					objetoOnline.Name=nameCh;
-					objetoOnline.FK_Type=3;
+					objetoOnline.FK_Type=(int)ChannelType.Web;
 					objetoOnline.resume = descrip;
 					objetoOnline.urlPlay=urlAsx;
 					objetoOnline.UrlSchedule="";
@@ -479,7 +479,7 @@ namespace BeldeRio.forms
 					gen = DBF.ClassWORKGenre.CalculateGenreByTypeAndDes(descrip,1);
 					ClassChannelEntity objetoOnline = new ClassChannelEntity();
 					objetoOnline.Name=nameCh;
-					objetoOnline.FK_Type=1;
+					objetoOnline.FK_Type=(int)ChannelType.radio;
 					objetoOnline.resume = descrip;
 					objetoOnline.urlPlay=urlAsx;
 					objetoOnline.UrlSchedule="";
@@ -516,7 +516,7 @@ namespace BeldeRio.forms
 		/// raw text, is placed in the query. Column and table names come from the DBF_Channel enum
 		/// names.
 		/// </summary>
-		private void deleteCountry(int tipe)
+		private void deleteCountry(int type)
 		{
 			int countryId;
 			if (!int.TryParse(this.textBoxCountry.Text, out countryId))
@@ -527,7 +527,7 @@ namespace BeldeRio.forms
 				            DBF_Channel.G_CHANNEL.ToString() + " WHERE " +
 				            DBF_Channel.FK_Country.ToString() + " = " +
 							countryId + " AND " +
-							DBF_Channel.FK_Type.ToString() + "= " + tipe;
+							DBF_Channel.FK_Type.ToString() + "= " + type;
 
 			DBF.ClassOpenDBF.USER_RunDirectQuery(query);
 
